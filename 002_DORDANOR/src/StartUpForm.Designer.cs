@@ -1,0 +1,222 @@
+namespace DORDANOR
+{
+    partial class StartUpForm
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.Disable_RadioButton = new System.Windows.Forms.RadioButton();
+            this.Normal_RadioButton = new System.Windows.Forms.RadioButton();
+            this.CustomFile_RadioButton = new System.Windows.Forms.RadioButton();
+            this.ExcelFile_RadioButton = new System.Windows.Forms.RadioButton();
+            this.SystemTray_CheckBox = new System.Windows.Forms.CheckBox();
+            this.okButton = new System.Windows.Forms.Button();
+            this.cancelButton = new System.Windows.Forms.Button();
+            this.passLabel = new System.Windows.Forms.Label();
+            this.nameLabel = new System.Windows.Forms.Label();
+            this.nameTextBox = new System.Windows.Forms.TextBox();
+            this.passTextBox = new System.Windows.Forms.TextBox();
+            this.Login_CheckBox = new System.Windows.Forms.CheckBox();
+            this.CloseTray_CheckBox = new System.Windows.Forms.CheckBox();
+            this.CustomFilePlus_RadioButton = new System.Windows.Forms.RadioButton();
+            this.SuspendLayout();
+            // 
+            // Disable_RadioButton
+            // 
+            this.Disable_RadioButton.AutoSize = true;
+            this.Disable_RadioButton.Location = new System.Drawing.Point(12, 12);
+            this.Disable_RadioButton.Name = "Disable_RadioButton";
+            this.Disable_RadioButton.Size = new System.Drawing.Size(71, 16);
+            this.Disable_RadioButton.TabIndex = 0;
+            this.Disable_RadioButton.Text = "oDisable";
+            this.Disable_RadioButton.UseVisualStyleBackColor = true;
+            this.Disable_RadioButton.CheckedChanged += new System.EventHandler(this.Disable_RadioButton_CheckedChanged);
+            // 
+            // Normal_RadioButton
+            // 
+            this.Normal_RadioButton.AutoSize = true;
+            this.Normal_RadioButton.Location = new System.Drawing.Point(12, 34);
+            this.Normal_RadioButton.Name = "Normal_RadioButton";
+            this.Normal_RadioButton.Size = new System.Drawing.Size(113, 16);
+            this.Normal_RadioButton.TabIndex = 0;
+            this.Normal_RadioButton.Text = "oNormal Startup";
+            this.Normal_RadioButton.UseVisualStyleBackColor = true;
+            // 
+            // CustomFile_RadioButton
+            // 
+            this.CustomFile_RadioButton.AutoSize = true;
+            this.CustomFile_RadioButton.Location = new System.Drawing.Point(11, 56);
+            this.CustomFile_RadioButton.Name = "CustomFile_RadioButton";
+            this.CustomFile_RadioButton.Size = new System.Drawing.Size(143, 16);
+            this.CustomFile_RadioButton.TabIndex = 0;
+            this.CustomFile_RadioButton.Text = "oRunning Custom File";
+            this.CustomFile_RadioButton.UseVisualStyleBackColor = true;
+            // 
+            // ExcelFile_RadioButton
+            // 
+            this.ExcelFile_RadioButton.AutoSize = true;
+            this.ExcelFile_RadioButton.Location = new System.Drawing.Point(11, 100);
+            this.ExcelFile_RadioButton.Name = "ExcelFile_RadioButton";
+            this.ExcelFile_RadioButton.Size = new System.Drawing.Size(137, 16);
+            this.ExcelFile_RadioButton.TabIndex = 0;
+            this.ExcelFile_RadioButton.Text = "oRunning Excel File";
+            this.ExcelFile_RadioButton.UseVisualStyleBackColor = true;
+            // 
+            // SystemTray_CheckBox
+            // 
+            this.SystemTray_CheckBox.AutoSize = true;
+            this.SystemTray_CheckBox.Location = new System.Drawing.Point(12, 146);
+            this.SystemTray_CheckBox.Name = "SystemTray_CheckBox";
+            this.SystemTray_CheckBox.Size = new System.Drawing.Size(168, 16);
+            this.SystemTray_CheckBox.TabIndex = 1;
+            this.SystemTray_CheckBox.Text = "oMinimize to System Tray";
+            this.SystemTray_CheckBox.UseVisualStyleBackColor = true;
+            // 
+            // okButton
+            // 
+            this.okButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.okButton.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.okButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.okButton.Location = new System.Drawing.Point(85, 289);
+            this.okButton.Name = "okButton";
+            this.okButton.Size = new System.Drawing.Size(124, 23);
+            this.okButton.TabIndex = 7;
+            this.okButton.Text = "okButton";
+            this.okButton.UseVisualStyleBackColor = true;
+            this.okButton.Click += new System.EventHandler(this.okButton_Click);
+            // 
+            // cancelButton
+            // 
+            this.cancelButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.cancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.cancelButton.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.cancelButton.Location = new System.Drawing.Point(228, 289);
+            this.cancelButton.Name = "cancelButton";
+            this.cancelButton.Size = new System.Drawing.Size(124, 23);
+            this.cancelButton.TabIndex = 8;
+            this.cancelButton.Text = "cancelButton";
+            this.cancelButton.UseVisualStyleBackColor = true;
+            // 
+            // passLabel
+            // 
+            this.passLabel.AutoSize = true;
+            this.passLabel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.passLabel.Location = new System.Drawing.Point(48, 246);
+            this.passLabel.Name = "passLabel";
+            this.passLabel.Size = new System.Drawing.Size(29, 12);
+            this.passLabel.TabIndex = 11;
+            this.passLabel.Text = "pass";
+            // 
+            // nameLabel
+            // 
+            this.nameLabel.AutoSize = true;
+            this.nameLabel.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.nameLabel.Location = new System.Drawing.Point(48, 219);
+            this.nameLabel.Name = "nameLabel";
+            this.nameLabel.Size = new System.Drawing.Size(29, 12);
+            this.nameLabel.TabIndex = 9;
+            this.nameLabel.Text = "name";
+            // 
+            // nameTextBox
+            // 
+            this.nameTextBox.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.nameTextBox.Location = new System.Drawing.Point(141, 216);
+            this.nameTextBox.Name = "nameTextBox";
+            this.nameTextBox.Size = new System.Drawing.Size(157, 21);
+            this.nameTextBox.TabIndex = 10;
+            this.nameTextBox.Text = "user";
+            // 
+            // passTextBox
+            // 
+            this.passTextBox.Location = new System.Drawing.Point(141, 243);
+            this.passTextBox.Name = "passTextBox";
+            this.passTextBox.PasswordChar = '*';
+            this.passTextBox.Size = new System.Drawing.Size(157, 21);
+            this.passTextBox.TabIndex = 12;
+            // 
+            // Login_CheckBox
+            // 
+            this.Login_CheckBox.AutoSize = true;
+            this.Login_CheckBox.Location = new System.Drawing.Point(12, 190);
+            this.Login_CheckBox.Name = "Login_CheckBox";
+            this.Login_CheckBox.Size = new System.Drawing.Size(156, 16);
+            this.Login_CheckBox.TabIndex = 1;
+            this.Login_CheckBox.Text = "oSpecify Login Account";
+            this.Login_CheckBox.UseVisualStyleBackColor = true;
+            this.Login_CheckBox.CheckedChanged += new System.EventHandler(this.Login_CheckBox_CheckedChanged);
+            // 
+            // CloseTray_CheckBox
+            // 
+            this.CloseTray_CheckBox.AutoSize = true;
+            this.CloseTray_CheckBox.Location = new System.Drawing.Point(12, 168);
+            this.CloseTray_CheckBox.Name = "CloseTray_CheckBox";
+            this.CloseTray_CheckBox.Size = new System.Drawing.Size(210, 16);
+            this.CloseTray_CheckBox.TabIndex = 1;
+            this.CloseTray_CheckBox.Text = "oHide to System Tray when close";
+            this.CloseTray_CheckBox.UseVisualStyleBackColor = true;
+            // 
+            // CustomFilePlus_RadioButton
+            // 
+            this.CustomFilePlus_RadioButton.AutoSize = true;
+            this.CustomFilePlus_RadioButton.Location = new System.Drawing.Point(11, 78);
+            this.CustomFilePlus_RadioButton.Name = "CustomFilePlus_RadioButton";
+            this.CustomFilePlus_RadioButton.Size = new System.Drawing.Size(149, 16);
+            this.CustomFilePlus_RadioButton.TabIndex = 0;
+            this.CustomFilePlus_RadioButton.Text = "oRunning Custom File+";
+            this.CustomFilePlus_RadioButton.UseVisualStyleBackColor = true;
+            // 
+            // StartUpForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(364, 324);
+            this.Controls.Add(this.passLabel);
+            this.Controls.Add(this.nameLabel);
+            this.Controls.Add(this.nameTextBox);
+            this.Controls.Add(this.passTextBox);
+            this.Controls.Add(this.okButton);
+            this.Controls.Add(this.cancelButton);
+            this.Controls.Add(this.Login_CheckBox);
+            this.Controls.Add(this.CloseTray_CheckBox);
+            this.Controls.Add(this.SystemTray_CheckBox);
+            this.Controls.Add(this.ExcelFile_RadioButton);
+            this.Controls.Add(this.CustomFilePlus_RadioButton);
+            this.Controls.Add(this.CustomFile_RadioButton);
+            this.Controls.Add(this.Normal_RadioButton);
+            this.Controls.Add(this.Disable_RadioButton);
+            this.Name = "StartUpForm";
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "StartUpForm";
+            this.Load += new System.EventHandler(this.StartUpForm_Load);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.RadioButton Disable_RadioButton;
+        private System.Windows.Forms.RadioButton Normal_RadioButton;
+        private System.Windows.Forms.RadioButton CustomFile_RadioButton;
+        private System.Windows.Forms.RadioButton ExcelFile_RadioButton;
+        private System.Windows.Forms.CheckBox SystemTray_CheckBox;
+        private System.Windows.Forms.Button okButton;
+        private System.Windows.Forms.Button cancelButton;
+        private System.Windows.Forms.Label passLabel;
+        private System.Windows.Forms.Label nameLabel;
+        public System.Windows.Forms.TextBox nameTextBox;
+        public System.Windows.Forms.TextBox passTextBox;
+        private System.Windows.Forms.CheckBox Login_CheckBox;
+        private System.Windows.Forms.CheckBox CloseTray_CheckBox;
+        private System.Windows.Forms.RadioButton CustomFilePlus_RadioButton;
+    }
+}
