@@ -661,7 +661,6 @@ namespace NorneRa
             this.fileTask_BindingSource.AllowNew = false;
             this.fileTask_BindingSource.DataMember = "FileTask";
             this.fileTask_BindingSource.DataSource = this.uiDataSet;
-            this.fileTask_BindingSource.Sort = "ID";
             this.fileTask_BindingSource.CurrentChanged += new System.EventHandler(this.fileTask_BindingSource_CurrentChanged);
             // 
             // Format_S3_Button

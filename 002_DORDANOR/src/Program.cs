@@ -143,7 +143,39 @@ namespace DORDANOR
         {
             User = 0,
             Admin = 1,
-            SuperAdmin = 2
+            SuperAdmin = 2,
+            Operator = User
+        }
+
+        public static class Rights
+        {
+            public const Right lower = Right.User;
+        }
+
+        // PLU.TaxType codes (Combo.xml PLU_TaxType)
+        public enum Tax
+        {
+            Tax_None = 0,
+            Tax_XInX = 1,
+            Tax_XinX = 2,
+            Tax_zXinX = 3
+        }
+
+        // Unit IDs as RDS.DataSet_Init_Unit numbers them; IDs from Piece15 up count by piece
+        public enum Unit
+        {
+            Piece = 2,
+            PieceG = 2,
+            Piece15 = 15
+        }
+
+        // Bits of PLU.Flag (PluForm Flag_NumericUpDown_ValueChanged)
+        [Flags]
+        public enum PLU_Flag
+        {
+            ApplyText7 = 0x01,
+            FixWeight = 0x02,
+            PercentTare = 0x04
         }
 
         /// <summary>

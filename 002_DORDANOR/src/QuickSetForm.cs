@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using System.Resources;
 using MyBarItemBox;
 using System.Xml.Schema;
-using portPOS;
-using MYLIB;
-using eCustomer;
 
 
 namespace DORDANOR {

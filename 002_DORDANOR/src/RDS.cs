@@ -3,7 +3,6 @@ using System.Text;
 using DORDANOR.ReportDataSetTableAdapters;
 using DORDANOR.DORDANORDataSetTableAdapters;
 using System.IO;
-using ChnCharInfo;
 using System.Windows.Forms;
 using System.Data;
 

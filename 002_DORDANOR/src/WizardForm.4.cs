@@ -4,11 +4,8 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using ChnCharInfo;
 
 
-using ANC_Function;
-using DataTransferFunction;
 
 namespace DORDANOR
 {
