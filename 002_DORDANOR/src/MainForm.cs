@@ -1,0 +1,282 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+using DORDANOR.Properties;
+
+namespace DORDANOR
+{
+    /// <summary>
+    /// The main window: an MDI container whose menu opens every screen. Other forms reach it
+    /// through Program.mf.
+    /// </summary>
+    public partial class MainForm : Form
+    {
+        public NetForm m_netForm;
+        public string startup;      // the autostart command line, null when there is none
+
+        private string[] args;
+        private bool exiting;
+        // The open screens, keyed by the sender name each passes to DataSet_Update.
+        private Dictionary<string, Form> children = new Dictionary<string, Form>();
+
+        public MainForm(string[] args)
+        {
+            Program.mf = this;
+            this.args = args;
+            InitializeComponent();
+            startup = ReadStartup();
+        }
+
+        private bool HasArg(string arg)
+        {
+            return Array.Exists(args, a => string.Compare(a, arg, true) == 0);
+        }
+
+        private void MainForm_Load(object sender, EventArgs e)
+        {
+            this.Text = Program.GetLang("pw_TM_xAManagementProgram") + Resources.Version;
+            string icon = Application.StartupPath + "\\Resources\\logo.ico";
+            if (File.Exists(icon))
+                this.Icon = notifyIcon.Icon = new System.Drawing.Icon(icon);
+            notifyIcon.Text = Program.GetLang("pw_TM_xAManagementProgram");
+            fileMenuItem.Text = Program.GetLang("pw_DataFile");
+            configMenuItem.Text = Program.GetLang("pw_Config");
+            startupMenuItem.Text = Program.GetLang("pw_StartupConfig");
+            advancedMenuItem.Text = Program.GetLang("pw_AdvancedSetting");
+            passwordMenuItem.Text = Program.GetLang("pw_ChangePassword");
+            exitMenuItem.Text = exitTrayMenuItem.Text = Program.GetLang("pw_Exit");
+            openTrayMenuItem.Text = Program.GetLang("pw_TM_xAManagementProgram");
+
+            RDS.DataSet_Init();
+            UpdateRight();
+            mf_Dock_Guider_Judge();
+        }
+
+        private void MainForm_Shown(object sender, EventArgs e)
+        {
+            if (HasArg("-SystemTray"))
+                HideToTray();
+        }
+
+        #region Screens
+
+        /// <summary>
+        /// Opens the named screen as an MDI child, or activates it when it is already open. Names
+        /// with no screen in this program do nothing.
+        /// </summary>
+        public void PopMdiChild(string name)
+        {
+            Form f;
+            if (!children.TryGetValue(name, out f) || f.IsDisposed)
+            {
+                f = CreateChild(name);
+                if (f == null)
+                    return;
+                f.MdiParent = this;
+                children[name] = f;
+                f.Show();
+            }
+            f.Activate();
+        }
+
+        private Form CreateChild(string name)
+        {
+            switch (name)
+            {
+                default: return null;
+            }
+        }
+
+        /// <summary>
+        /// Broadcasts that Type was saved: RDS drops its cached copy and every open screen but the
+        /// sender reloads it. Worker threads post the call to the window's thread.
+        /// </summary>
+        public void DataSet_Update(string Type, string DU_Form)
+        {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action<string, string>(DataSet_Update), Type, DU_Form);
+                return;
+            }
+            RDS.DataSet_Refresh(Type);
+            foreach (KeyValuePair<string, Form> c in new List<KeyValuePair<string, Form>>(children))
+            {
+                if (c.Key != DU_Form && !c.Value.IsDisposed)
+                    c.Value.GetType().GetMethod("DataSet_Refresh")?.Invoke(c.Value, new object[] { Type });
+            }
+        }
+
+        public void ShowDialog_TMSfile_Hold(bool b1, bool b2, bool b3, bool b4, bool b5, bool b6, bool b7, bool b8, bool b9,
+            bool b10, bool b11, bool b12, bool b13, bool b14, bool b15, bool b16, bool b17 = false, bool b18 = false)
+        {
+        }
+
+        /// <summary>
+        /// Opens the device window, or brings it forward, with the given data kinds selected.
+        /// </summary>
+        public void PopMdiChild_Ethernet_Hold(bool b1, bool b2, bool b3, bool b4, bool b5, bool b6, bool b7, bool b8, bool b9,
+            bool b10, bool b11, bool b12, bool b13, bool b14, bool b15, bool b16, bool b17 = false, bool b18 = false)
+        {
+            ShowNetForm();
+        }
+
+        private void ShowNetForm()
+        {
+            if (m_netForm == null || m_netForm.IsDisposed)
+            {
+                m_netForm = new NetForm();
+                Dock(m_netForm, Settings.Default.gen_DockingEthernet, DockStyle.Right);
+                m_netForm.Show();
+            }
+            m_netForm.Activate();
+        }
+
+        /// <summary>
+        /// Docks a window into the main window beside the MDI area, or makes it an MDI child again.
+        /// </summary>
+        private void Dock(Form f, bool docked, DockStyle side)
+        {
+            if (f == null || f.IsDisposed)
+                return;
+            if (docked)
+            {
+                f.MdiParent = null;
+                f.TopLevel = false;
+                f.Dock = side;
+                Controls.Add(f);
+            }
+            else if (f.MdiParent == null)
+            {
+                Controls.Remove(f);
+                f.Dock = DockStyle.None;
+                f.MdiParent = this;
+            }
+        }
+
+        /// <summary>
+        /// Applies the docking settings and opens the configuration wizard when it is asked for.
+        /// </summary>
+        public void mf_Dock_Guider_Judge()
+        {
+            Dock(m_netForm, Settings.Default.gen_DockingEthernet, DockStyle.Right);
+            if (Settings.Default.gen_OpenGuider)
+                PopMdiChild("WizardForm");
+        }
+
+        /// <summary>
+        /// Shows each menu entry that the settings enable and the login's rights allow.
+        /// </summary>
+        public void UpdateRight()
+        {
+            menuStrip.Font = Settings.Default.CustomFont;
+            advancedMenuItem.Visible = Settings.Default.Enable_AdvancedSetting;
+            configMenuItem.Visible = Program.right != Program.Right.User;
+        }
+
+        #endregion
+
+        #region Menu
+
+        private void configMenuItem_Click(object sender, EventArgs e)
+        {
+            using (ConfigForm f = new ConfigForm())
+                f.ShowDialog(this);
+        }
+
+        private void startupMenuItem_Click(object sender, EventArgs e)
+        {
+            using (StartUpForm f = new StartUpForm(startup))
+                f.ShowDialog(this);
+        }
+
+        private void advancedMenuItem_Click(object sender, EventArgs e)
+        {
+            using (MenuParameterForm f = new MenuParameterForm())
+                f.ShowDialog(this);
+        }
+
+        private void passwordMenuItem_Click(object sender, EventArgs e)
+        {
+            using (PasswordForm f = new PasswordForm())
+                f.ShowDialog(this);
+        }
+
+        private void exitMenuItem_Click(object sender, EventArgs e)
+        {
+            exiting = true;
+            Close();
+        }
+
+        #endregion
+
+        #region Startup
+
+        // The autostart entry of the desktop session (XDG autostart), which starts the program
+        // with the saved arguments.
+        private static string StartupFile
+        {
+            get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "autostart", "TM-xA.desktop"); }
+        }
+
+        private static string StartupExec
+        {
+            get { return "Exec=mono \"" + Application.ExecutablePath + "\" "; }
+        }
+
+        private static string ReadStartup()
+        {
+            if (File.Exists(StartupFile))
+                foreach (string line in File.ReadAllLines(StartupFile))
+                    if (line.StartsWith(StartupExec))
+                        return line.Substring(StartupExec.Length);
+            return null;
+        }
+
+        /// <summary>
+        /// Saves the command line the program starts with at login, or removes it for null.
+        /// </summary>
+        public void SetStartup(string startup)
+        {
+            this.startup = startup;
+            if (startup == null)
+            {
+                File.Delete(StartupFile);
+                return;
+            }
+            Directory.CreateDirectory(Path.GetDirectoryName(StartupFile));
+            File.WriteAllLines(StartupFile, new string[] { "[Desktop Entry]", "Type=Application", "Name=TM-xA", StartupExec + startup });
+        }
+
+        #endregion
+
+        #region Tray
+
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (!exiting && e.CloseReason == CloseReason.UserClosing && Settings.Default.gen_CloseTray)
+            {
+                e.Cancel = true;
+                HideToTray();
+            }
+        }
+
+        private void HideToTray()
+        {
+            Hide();
+            notifyIcon.Visible = true;
+            if (Settings.Default.gen_TipOfTray)
+                notifyIcon.ShowBalloonTip(3000, Text, Program.GetLang("pw_MinimizetoSystemTray"), ToolTipIcon.Info);
+        }
+
+        private void RestoreFromTray(object sender, EventArgs e)
+        {
+            Show();
+            WindowState = FormWindowState.Normal;
+            Activate();
+            notifyIcon.Visible = Settings.Default.gen_AlwaysTray;
+        }
+
+        #endregion
+    }
+}
