@@ -642,16 +642,21 @@ namespace DORDANOR.DORDANORDataSetTableAdapters
             if (adapter != null)
                 return adapter;
             OleDbConnection connection = new OleDbConnection(global::DORDANOR.Properties.Settings.Default.DORDANORConnectionString);
-            DataColumn[] columns = table.Columns.Cast<DataColumn>().ToArray(), keys = table.PrimaryKey;
-            string from = " [" + table.TableName + "]", where = " WHERE " + string.Join(" AND ", keys.Select(c => "[" + c.ColumnName + "] = ?"));
-            adapter = new OleDbDataAdapter();
-            adapter.SelectCommand = Command(connection, "SELECT " + string.Join(", ", columns.Select(c => "[" + c.ColumnName + "]")) + " FROM" + from +
-                " ORDER BY " + string.Join(", ", keys.Select(c => "[" + c.ColumnName + "]")), new DataColumn[0], new DataColumn[0]);
-            adapter.InsertCommand = Command(connection, "INSERT INTO" + from + " (" + string.Join(", ", columns.Select(c => "[" + c.ColumnName + "]")) +
-                ") VALUES (" + string.Join(", ", columns.Select(c => "?")) + ")", columns, new DataColumn[0]);
-            adapter.UpdateCommand = Command(connection, "UPDATE" + from + " SET " + string.Join(", ", columns.Select(c => "[" + c.ColumnName + "] = ?")) + where, columns, keys);
-            adapter.DeleteCommand = Command(connection, "DELETE FROM" + from + where, new DataColumn[0], keys);
+            DataColumn[] all = table.Columns.Cast<DataColumn>().ToArray(), keys = table.PrimaryKey, none = new DataColumn[0];
+            string name = "[" + table.TableName + "]", where = " WHERE " + List(keys, " = ?", " AND ");
+            adapter = new OleDbDataAdapter
+            {
+                SelectCommand = Command(connection, "SELECT " + List(all, "", ", ") + " FROM " + name + " ORDER BY " + List(keys, "", ", "), none, none),
+                InsertCommand = Command(connection, "INSERT INTO " + name + " (" + List(all, "", ", ") + ") VALUES (" + string.Join(", ", all.Select(c => "?")) + ")", all, none),
+                UpdateCommand = Command(connection, "UPDATE " + name + " SET " + List(all, " = ?", ", ") + where, all, keys),
+                DeleteCommand = Command(connection, "DELETE FROM " + name + where, none, keys)
+            };
             return adapter;
+        }
+
+        private static string List(DataColumn[] columns, string suffix, string separator)
+        {
+            return string.Join(separator, columns.Select(c => "[" + c.ColumnName + "]" + suffix));
         }
 
         private static OleDbCommand Command(OleDbConnection connection, string sql, DataColumn[] current, DataColumn[] original)

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DORDANOR.Properties;
@@ -50,7 +51,10 @@ namespace DORDANOR.Tests
             Settings.Default.configFolder = "English";
             Settings.Default.configEncoding = "utf-8";
             Settings.Default.fileName = "";
+            Settings.Default.Save();
             Program.right = Program.Right.Admin;
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("en-US");
+            Program.ForLang.Lang.Clear();
             Call("MergeConfig");
         }
 
@@ -64,6 +68,31 @@ namespace DORDANOR.Tests
             {
                 throw e.InnerException;
             }
+        }
+
+        /// <summary>
+        /// Runs action while a timer hands each modal window it opens (message boxes included) to
+        /// answer, which closes it; returns the texts of the windows answered, in order.
+        /// </summary>
+        public static System.Collections.Generic.List<string> WithDialogs(Action action, Action<Form> answer)
+        {
+            var seen = new System.Collections.Generic.List<string>();
+            Form[] before = Application.OpenForms.Cast<Form>().ToArray();
+            using (Timer timer = new Timer { Interval = 300 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                        if (!before.Contains(f) && f.Visible && f.Modal && !f.Disposing)
+                        {
+                            seen.Add(f.Text + "|" + string.Join("|", f.Controls.Cast<Control>().Select(c => c.Text)));
+                            answer(f);
+                        }
+                };
+                timer.Start();
+                action();
+            }
+            return seen;
         }
 
         public static void MakeDb(string sql, string file)
