@@ -40,7 +40,7 @@ namespace DORDANOR
             if (File.Exists(icon))
                 this.Icon = notifyIcon.Icon = new System.Drawing.Icon(icon);
             notifyIcon.Text = Program.GetLang("pw_TM_xAManagementProgram");
-            fileMenuItem.Text = Program.GetLang("pw_DataFile");
+            fileMenuItem.Text = Program.GetLang("pw_System");
             configMenuItem.Text = Program.GetLang("pw_Config");
             startupMenuItem.Text = Program.GetLang("pw_StartupConfig");
             advancedMenuItem.Text = Program.GetLang("pw_AdvancedSetting");
