@@ -92,6 +92,22 @@ namespace DORDANOR.Tests
         }
 
         [Fact]
+        public void AdvancedSettingIsSavedForTheNextStart()
+        {
+            TestApp.Reset();
+            bool before = Settings.Default.gen_AlwaysTray;
+            using (MenuParameterForm f = new MenuParameterForm())
+            {
+                f.Show();
+                CheckBox tray = (CheckBox)f.Controls.Find("AlwaysTray_CheckBox", true)[0];
+                tray.Checked = !before;
+                TestApp.WithDialogs(() => ((Button)f.Controls.Find("okButton", true)[0]).PerformClick(), d => d.Close());
+            }
+            Settings.Default.Reload();
+            Assert.Equal(!before, Settings.Default.gen_AlwaysTray);
+        }
+
+        [Fact]
         public void StartupCommandLineIsReadBackByTheNextStart()
         {
             TestApp.Reset();
