@@ -22,6 +22,7 @@ namespace DORDANOR
             this.startupMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.advancedMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.passwordMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.openTMSMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.notifyIcon = new System.Windows.Forms.NotifyIcon(this.components);
             this.trayMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -46,6 +47,7 @@ namespace DORDANOR
             this.startupMenuItem,
             this.advancedMenuItem,
             this.passwordMenuItem,
+            this.openTMSMenuItem,
             this.exitMenuItem});
             this.fileMenuItem.Name = "fileMenuItem";
             this.fileMenuItem.Text = "File";
@@ -73,6 +75,12 @@ namespace DORDANOR
             this.passwordMenuItem.Name = "passwordMenuItem";
             this.passwordMenuItem.Text = "Change password";
             this.passwordMenuItem.Click += new System.EventHandler(this.passwordMenuItem_Click);
+            // 
+            // openTMSMenuItem
+            // 
+            this.openTMSMenuItem.Name = "openTMSMenuItem";
+            this.openTMSMenuItem.Text = "TMS file";
+            this.openTMSMenuItem.Click += new System.EventHandler(this.openTMSMenuItem_Click);
             // 
             // exitMenuItem
             // 
@@ -126,6 +134,7 @@ namespace DORDANOR
         private System.Windows.Forms.ToolStripMenuItem startupMenuItem;
         private System.Windows.Forms.ToolStripMenuItem advancedMenuItem;
         private System.Windows.Forms.ToolStripMenuItem passwordMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem openTMSMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitMenuItem;
         private System.Windows.Forms.NotifyIcon notifyIcon;
         private System.Windows.Forms.ContextMenuStrip trayMenu;

@@ -45,6 +45,7 @@ namespace DORDANOR
             startupMenuItem.Text = Program.GetLang("pw_StartupConfig");
             advancedMenuItem.Text = Program.GetLang("pw_AdvancedSetting");
             passwordMenuItem.Text = Program.GetLang("pw_ChangePassword");
+            openTMSMenuItem.Text = Program.GetLang("pw_TMSFile");
             exitMenuItem.Text = exitTrayMenuItem.Text = Program.GetLang("pw_Exit");
             openTrayMenuItem.Text = Program.GetLang("pw_TM_xAManagementProgram");
 
@@ -110,6 +111,35 @@ namespace DORDANOR
         public void ShowDialog_TMSfile_Hold(bool b1, bool b2, bool b3, bool b4, bool b5, bool b6, bool b7, bool b8, bool b9,
             bool b10, bool b11, bool b12, bool b13, bool b14, bool b15, bool b16, bool b17 = false, bool b18 = false)
         {
+            bool[] hold = { b1, b2, b3, b4, b5, b6, b7, b8, b9, b10, b11, b12, b13, b14, b15, b16, b17, b18 };
+            using (SaveFileDialog d = new SaveFileDialog())
+            {
+                d.Title = Program.GetLang("pw_TMSFile");
+                d.Filter = Program.GetLang("pw_TMSFile___TMS____tms_AllFile_________");
+                if (d.ShowDialog(this) != DialogResult.OK)
+                    return;
+                using (StreamWriter sw = new StreamWriter(d.FileName, false, Program.GetEncoding()))
+                    RDS.DataSet_WriteTMS(sw, hold);
+            }
+        }
+
+        /// <summary>
+        /// Imports a TMS file into the database; system rows below the minUser* IDs are kept.
+        /// </summary>
+        private void openTMSMenuItem_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog d = new OpenFileDialog())
+            {
+                d.Title = Program.GetLang("pw_TMSFile");
+                d.Filter = Program.GetLang("pw_TMSFile___TMS____tms_AllFile_________");
+                if (d.ShowDialog(this) != DialogResult.OK)
+                    return;
+                DORDANORDataSet newData = new DORDANORDataSet(), oldData = new DORDANORDataSet();
+                Exception ex = RDS.DataSet_ReadTMS(ref newData, ref oldData, Settings.Default.configEncoding, d.FileName, "MainForm", true,
+                    true, true, Program.GetLang("pw_Default"), true, true, true, true, true, true, true, true, true, true, true, true);
+                MessageBox.Show(this, ex == null ? Program.GetLang("pw_OperationSuccess") : Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + ex.Message,
+                    Text, MessageBoxButtons.OK, ex == null ? MessageBoxIcon.Information : MessageBoxIcon.Error);
+            }
         }
 
         /// <summary>

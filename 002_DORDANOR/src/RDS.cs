@@ -8,7 +8,7 @@ using System.Data;
 
 namespace DORDANOR
 {
-    class RDS
+    partial class RDS
     {
         #region R_Data_Set
 
