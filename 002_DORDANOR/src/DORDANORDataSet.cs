@@ -372,7 +372,7 @@ namespace DORDANOR
         /// <summary>An empty Spec table marks a new database (RDS.DataSet_Init).</summary>
         public class SpecDataTable : Table<SpecRow>
         {
-            public SpecDataTable() : base("Spec", 1, "SpecID:i Value:i Valid:b Visible:b", b => new SpecRow(b)) { }
+            public SpecDataTable() : base("Spec", 1, "SpecID:i Value:i Valid:b Visible:b", b => new SpecRow(b)) { Columns["Visible"].DefaultValue = true; }
             public SpecRow NewSpecRow() => (SpecRow)NewRow();
             public void AddSpecRow(SpecRow row) => Rows.Add(row);
             public SpecRow FindBySpecID(int SpecID) => (SpecRow)Rows.Find(SpecID);

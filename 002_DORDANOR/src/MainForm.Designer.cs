@@ -22,6 +22,7 @@ namespace DORDANOR
             this.startupMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.advancedMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.passwordMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.quickSetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openTMSMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.notifyIcon = new System.Windows.Forms.NotifyIcon(this.components);
@@ -46,6 +47,7 @@ namespace DORDANOR
             this.configMenuItem,
             this.startupMenuItem,
             this.advancedMenuItem,
+            this.quickSetMenuItem,
             this.passwordMenuItem,
             this.openTMSMenuItem,
             this.exitMenuItem});
@@ -69,6 +71,12 @@ namespace DORDANOR
             this.advancedMenuItem.Name = "advancedMenuItem";
             this.advancedMenuItem.Text = "Advanced setting";
             this.advancedMenuItem.Click += new System.EventHandler(this.advancedMenuItem_Click);
+            // 
+            // quickSetMenuItem
+            // 
+            this.quickSetMenuItem.Name = "quickSetMenuItem";
+            this.quickSetMenuItem.Text = "Quick setup";
+            this.quickSetMenuItem.Click += new System.EventHandler(this.quickSetMenuItem_Click);
             // 
             // passwordMenuItem
             // 
@@ -134,6 +142,7 @@ namespace DORDANOR
         private System.Windows.Forms.ToolStripMenuItem startupMenuItem;
         private System.Windows.Forms.ToolStripMenuItem advancedMenuItem;
         private System.Windows.Forms.ToolStripMenuItem passwordMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem quickSetMenuItem;
         private System.Windows.Forms.ToolStripMenuItem openTMSMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitMenuItem;
         private System.Windows.Forms.NotifyIcon notifyIcon;

@@ -45,6 +45,7 @@ namespace DORDANOR
             startupMenuItem.Text = Program.GetLang("pw_StartupConfig");
             advancedMenuItem.Text = Program.GetLang("pw_AdvancedSetting");
             passwordMenuItem.Text = Program.GetLang("pw_ChangePassword");
+            quickSetMenuItem.Text = Program.GetLang("pw_QuickSetup");
             openTMSMenuItem.Text = Program.GetLang("pw_TMSFile");
             exitMenuItem.Text = exitTrayMenuItem.Text = Program.GetLang("pw_Exit");
             openTrayMenuItem.Text = Program.GetLang("pw_TM_xAManagementProgram");
@@ -85,6 +86,7 @@ namespace DORDANOR
         {
             switch (name)
             {
+                case "QuickSetForm": return new QuickSetForm();
                 default: return null;
             }
         }
@@ -230,6 +232,11 @@ namespace DORDANOR
         {
             using (PasswordForm f = new PasswordForm())
                 f.ShowDialog(this);
+        }
+
+        private void quickSetMenuItem_Click(object sender, EventArgs e)
+        {
+            PopMdiChild("QuickSetForm");
         }
 
         private void exitMenuItem_Click(object sender, EventArgs e)

@@ -232,6 +232,9 @@ namespace DORDANOR {
                 Program.GetLang("pw_Detail_sl_"), Program.GetLang("pw_Length_sl_"), Program.GetLang("pw_Shift_sl_"),
                 Program.GetLang("pw_Overflow_sl_"), Program.GetLang("pw_Detail_sl_"),
                 Program.GetLang("pw_Source_sl_"), Program.GetLang("pw_Detail_sl_"));
+            // The box is never shown, so its lists are bound only once it is given a BindingContext
+            // (Mono binds a ListControl's DataSource on BindingContextChanged).
+            barItemBox.BindingContext = BindingContext;
             string t = Barcode.TChar;
             // StringIn takes t by ref, so each call reads the next field from the same string in
             // order. The four calls must stay in sequence.

@@ -37,6 +37,17 @@ namespace DORDANOR.Tests
         /// </summary>
         public static void Reset()
         {
+            // A new start: the main window and RDS's in-memory tables and lists go.
+            if (Program.mf != null)
+                Program.mf.Dispose();
+            Program.mf = null;
+            RDS.dordaNorDataSet.Clear();
+            RDS.reportDataSet.Clear();
+            foreach (FieldInfo f in typeof(RDS).GetFields(BindingFlags.Static | BindingFlags.NonPublic))
+                if (f.FieldType == typeof(UIDataSet))
+                    ((UIDataSet)f.GetValue(null)).Clear();
+                else if (f.Name.StartsWith("nb_"))
+                    f.SetValue(null, false);
             AppDomain.CurrentDomain.SetData("DataDirectory", Dir);
             if (Directory.Exists(Path.Combine(Dir, "Config")))
                 Directory.Delete(Path.Combine(Dir, "Config"), true);

@@ -42,10 +42,8 @@ namespace MyBarItemBox
 			this.OT2_TextBox = new System.Windows.Forms.TextBox();
 			this.OT3_TextBox = new System.Windows.Forms.TextBox();
 			((System.ComponentModel.ISupportInitialize)(this.N3_NumericUpDown)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.barcodeSourceBindingSource1)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.uIDataSet)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.N2_NumericUpDown)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.barcodeOverBindingSource1)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.S2_NumericUpDown)).BeginInit();
 			this.SuspendLayout();
 			// 
@@ -244,10 +242,8 @@ namespace MyBarItemBox
 			resources.ApplyResources(this, "$this");
 			this.Load += new System.EventHandler(this.BarItemBox_Load);
 			((System.ComponentModel.ISupportInitialize)(this.N3_NumericUpDown)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.barcodeSourceBindingSource1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.uIDataSet)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.N2_NumericUpDown)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.barcodeOverBindingSource1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.S2_NumericUpDown)).EndInit();
 			this.ResumeLayout(false);
 			this.PerformLayout();
