@@ -23,6 +23,7 @@ namespace DORDANOR
             this.advancedMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.passwordMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.quickSetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.wizardMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openTMSMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.notifyIcon = new System.Windows.Forms.NotifyIcon(this.components);
@@ -48,6 +49,7 @@ namespace DORDANOR
             this.startupMenuItem,
             this.advancedMenuItem,
             this.quickSetMenuItem,
+            this.wizardMenuItem,
             this.passwordMenuItem,
             this.openTMSMenuItem,
             this.exitMenuItem});
@@ -71,6 +73,12 @@ namespace DORDANOR
             this.advancedMenuItem.Name = "advancedMenuItem";
             this.advancedMenuItem.Text = "Advanced setting";
             this.advancedMenuItem.Click += new System.EventHandler(this.advancedMenuItem_Click);
+            // 
+            // wizardMenuItem
+            // 
+            this.wizardMenuItem.Name = "wizardMenuItem";
+            this.wizardMenuItem.Text = "Config wizard";
+            this.wizardMenuItem.Click += new System.EventHandler(this.wizardMenuItem_Click);
             // 
             // quickSetMenuItem
             // 
@@ -143,6 +151,7 @@ namespace DORDANOR
         private System.Windows.Forms.ToolStripMenuItem advancedMenuItem;
         private System.Windows.Forms.ToolStripMenuItem passwordMenuItem;
         private System.Windows.Forms.ToolStripMenuItem quickSetMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem wizardMenuItem;
         private System.Windows.Forms.ToolStripMenuItem openTMSMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitMenuItem;
         private System.Windows.Forms.NotifyIcon notifyIcon;

@@ -46,6 +46,7 @@ namespace DORDANOR
             advancedMenuItem.Text = Program.GetLang("pw_AdvancedSetting");
             passwordMenuItem.Text = Program.GetLang("pw_ChangePassword");
             quickSetMenuItem.Text = Program.GetLang("pw_QuickSetup");
+            wizardMenuItem.Text = Program.GetLang("pw_ConfigWizard");
             openTMSMenuItem.Text = Program.GetLang("pw_TMSFile");
             exitMenuItem.Text = exitTrayMenuItem.Text = Program.GetLang("pw_Exit");
             openTrayMenuItem.Text = Program.GetLang("pw_TM_xAManagementProgram");
@@ -87,6 +88,7 @@ namespace DORDANOR
             switch (name)
             {
                 case "QuickSetForm": return new QuickSetForm();
+                case "WizardForm": return new WizardForm();
                 default: return null;
             }
         }
@@ -204,6 +206,7 @@ namespace DORDANOR
             menuStrip.Font = Settings.Default.CustomFont;
             advancedMenuItem.Visible = Settings.Default.Enable_AdvancedSetting;
             configMenuItem.Visible = Program.right != Program.Right.User;
+            wizardMenuItem.Visible = Settings.Default.Enable_Wizard && Settings.Default.Visible_Wizard;
         }
 
         #endregion
@@ -237,6 +240,11 @@ namespace DORDANOR
         private void quickSetMenuItem_Click(object sender, EventArgs e)
         {
             PopMdiChild("QuickSetForm");
+        }
+
+        private void wizardMenuItem_Click(object sender, EventArgs e)
+        {
+            PopMdiChild("WizardForm");
         }
 
         private void exitMenuItem_Click(object sender, EventArgs e)

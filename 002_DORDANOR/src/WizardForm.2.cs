@@ -380,55 +380,23 @@ namespace DORDANOR
                 P5_Hangup_2_radioButton,
                 P5_Hangup_3_radioButton);
 
-            if ((intxML.MG_BuyBack & 0x0001) != 0) {
-                P5_BuyBack_A1_checkBox.Checked = true;
-            }
-            if ((intxML.MG_BuyBack & 0x0002) != 0) {
-                P5_BuyBack_A2_checkBox.Checked = true;
-            }
-            if ((intxML.MG_BuyBack & 0x0004) != 0) {
-                P5_BuyBack_A4_checkBox.Checked = true;
-            }
-            if ((intxML.MG_BuyBack & 0x0008) != 0) {
-                P5_BuyBack_A8_checkBox.Checked = true;
-            }
-            if ((intxML.MG_BuyBack & 0x0010) != 0) {
-                P5_BuyBack_A16_checkBox.Checked = true;
-            }
-            if ((intxML.MG_BuyBack & 0x0020) != 0) {
-                P5_BuyBack_A32_checkBox.Checked = true;
-            }
-            if ((intxML.MG_BuyBack & 0x0040) != 0) {
-                P5_BuyBack_A64_checkBox.Checked = true;
-            }
-            if ((intxML.MG_BuyBack & 0x0080) != 0) {
-                P5_BuyBack_A128_checkBox.Checked = true;
-            }
-            if ((intxML.MG_BuyBack & 0x0100) != 0) {
-                P5_BuyBack_A256_checkBox.Checked = true;
-            }
-            if ((intxML.MG_BuyBack & 0x0200) != 0) {
-                P5_BuyBack_A512_checkBox.Checked = true;
-            }
+            P5_BuyBack_A1_checkBox.Checked = (intxML.MG_BuyBack & 0x0001) != 0;
+            P5_BuyBack_A2_checkBox.Checked = (intxML.MG_BuyBack & 0x0002) != 0;
+            P5_BuyBack_A4_checkBox.Checked = (intxML.MG_BuyBack & 0x0004) != 0;
+            P5_BuyBack_A8_checkBox.Checked = (intxML.MG_BuyBack & 0x0008) != 0;
+            P5_BuyBack_A16_checkBox.Checked = (intxML.MG_BuyBack & 0x0010) != 0;
+            P5_BuyBack_A32_checkBox.Checked = (intxML.MG_BuyBack & 0x0020) != 0;
+            P5_BuyBack_A64_checkBox.Checked = (intxML.MG_BuyBack & 0x0040) != 0;
+            P5_BuyBack_A128_checkBox.Checked = (intxML.MG_BuyBack & 0x0080) != 0;
+            P5_BuyBack_A256_checkBox.Checked = (intxML.MG_BuyBack & 0x0100) != 0;
+            P5_BuyBack_A512_checkBox.Checked = (intxML.MG_BuyBack & 0x0200) != 0;
 
-            if ((intxML.MG_Payments & 0x0001) == 0) {
-                P5_Payments_A1_checkBox.Checked = true;
-            }
-            if ((intxML.MG_Payments & 0x0002) == 0) {
-                P5_Payments_A2_checkBox.Checked = true;
-            }
-            if ((intxML.MG_Payments & 0x0004) == 0) {
-                P5_Payments_A4_checkBox.Checked = true;
-            }
-            if ((intxML.MG_Payments & 0x0008) == 0) {
-                P5_Payments_A8_checkBox.Checked = true;
-            }
-            if ((intxML.MG_Payments & 0x0010) == 0) {
-                P5_Payments_A16_checkBox.Checked = true;
-            }
-            if ((intxML.MG_Payments & 0x0020) == 0) {
-                P5_Payments_A32_checkBox.Checked = true;
-            }
+            P5_Payments_A1_checkBox.Checked = (intxML.MG_Payments & 0x0001) == 0;
+            P5_Payments_A2_checkBox.Checked = (intxML.MG_Payments & 0x0002) == 0;
+            P5_Payments_A4_checkBox.Checked = (intxML.MG_Payments & 0x0004) == 0;
+            P5_Payments_A8_checkBox.Checked = (intxML.MG_Payments & 0x0008) == 0;
+            P5_Payments_A16_checkBox.Checked = (intxML.MG_Payments & 0x0010) == 0;
+            P5_Payments_A32_checkBox.Checked = (intxML.MG_Payments & 0x0020) == 0;
 
             sysparam = intxML.MISC_UPPoint;
             GetSetting_RadioButton(sysparam,

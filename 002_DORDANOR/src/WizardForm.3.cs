@@ -38,7 +38,6 @@ namespace DORDANOR
         UIDataSet.CustomRow custom2Row;
         UIDataSet.CustomRow custom3Row;
         UIDataSet.CustomRow custom4Row;
-        public SaveConfig ctSC;
 
         /// <summary>
         /// Loads Custom.xml from the application folder and keeps up to four custom field rows,

@@ -324,10 +324,10 @@ namespace DORDANOR
 
             // Image.FromFile keeps each file locked while the image exists. It throws if the file
             // is missing from the Resources folder under the startup path.
-            im1_ethernet = Image.FromFile(Application.StartupPath + @"\Resources\Guider_Ethernet_1.png");
-            im2_ethernet = Image.FromFile(Application.StartupPath + @"\Resources\Guider_Ethernet_2.png");
-            im1_usb = Image.FromFile(Application.StartupPath + @"\Resources\Guider_USB_1.png");
-            im2_usb = Image.FromFile(Application.StartupPath + @"\Resources\Guider_USB_2.png");
+            im1_ethernet = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Resources", "Guider_Ethernet_1.png"));
+            im2_ethernet = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Resources", "Guider_Ethernet_2.png"));
+            im1_usb = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Resources", "Guider_USB_1.png"));
+            im2_usb = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "Resources", "Guider_USB_2.png"));
             // Reparenting each label onto its picture box makes the label draw over the picture.
             // The Location (0,0) set below is then measured inside the picture box, and the label
             // is sized to cover it.
@@ -603,6 +603,10 @@ namespace DORDANOR
             barcode_Special_PLUInfo_ComboBox.DisplayMember = "Display";
 
             barcode_Special_PLUInfo_ComboBox.DataSource = SimComboVD_No_PS;
+            // The display step's two PLU information sources choose from the same list, each from
+            // its own copy so that their selections stay apart.
+            P3_PLUinfo_S1_comboBox.DataSource = SimComboVD_No_PS.Clone();
+            P3_PLUinfo_S2_comboBox.DataSource = SimComboVD_No_PS.Clone();
 
             BitmapFuc.DataSet_Bitmap_Load(ref pt_LSP);
 

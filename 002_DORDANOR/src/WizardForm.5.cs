@@ -176,8 +176,7 @@ namespace DORDANOR
         {
             if (this.P5_ZeroBack_1_radioButton.Checked)
             {
-                // Stores the chosen return-to-zero mode as 1 to 4; the unconfirmed option stores
-                // 0.
+                // Stores the chosen return-to-zero mode as 1 to 4; "always zero return" stores 0.
                 this.ctSC.MG_ZeroBack = 1;
             }
             else if (this.P5_ZeroBack_2_radioButton.Checked)
@@ -192,7 +191,7 @@ namespace DORDANOR
             {
                 this.ctSC.MG_ZeroBack = 4;
             }
-            else if (this.P5_Unconfirmed_0_radioButton.Checked)
+            else if (this.P5_ZeroBack_0_radioButton.Checked)
             {
                 this.ctSC.MG_ZeroBack = 0;
             }

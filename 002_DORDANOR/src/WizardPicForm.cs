@@ -114,7 +114,7 @@ namespace DORDANOR
         private void UpdateBMP()
         {
             String ConverterPath = Application.StartupPath + "\\binary\\BitmapConvert.exe";
-            String ConvertTemp = Application.StartupPath + "\\WF_Pic.bmp";
+            String ConvertTemp = Path.Combine(Application.StartupPath, "WF_Pic.bmp");
 
             int method;
             if(Threshold_RadioButton.Checked)

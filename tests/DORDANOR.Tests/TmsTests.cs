@@ -43,7 +43,7 @@ namespace DORDANOR.Tests
                     + "INSERT INTO Class(ClassID, Name, DeptID, LabelID1) VALUES (5, 'Fruit', 2, 7);"
                     + "INSERT INTO Label(LabelID, Name, Sort, Width, Height, Text3, Version) VALUES (7, 'Small', 0, 320, 240, 'T3', 1);"
                     + "INSERT INTO LabelItem(LabelID, SubID, Flag1, Left, Top) VALUES (7, 1, 3, 10, 20), (7, 2, 0, 30, 40);"
-                    + "INSERT INTO Spec(SpecID, Value, Valid) VALUES (1, 18, 1), (2, 5, 0);");
+                    + "INSERT INTO Spec(SpecID, Value, Valid) VALUES (501, 18, 1), (502, 5, 0);");
                 string file = Write(RDS.Hold_Clear, RDS.Hold_Spec, RDS.Hold_PLU, RDS.Hold_Class, RDS.Hold_Label);
                 string text = File.ReadAllText(file);
                 Assert.Contains("CLR\tPLU\t", text);
@@ -51,15 +51,15 @@ namespace DORDANOR.Tests
                 Assert.Contains("END\tLAB\t", text);
                 Assert.Contains("LAB\t7\tSmall\t0\t40\t30\t", text);     // dots to mm
                 Assert.DoesNotContain("Hidden", text);                   // Valid unset
-                Assert.DoesNotContain("TMS\t2\t", text);
+                Assert.DoesNotContain("TMS\t502\t", text);
 
                 TestApp.MakeDb("DORDANOR.sql", Path.Combine(TestApp.Dir, "DORDANOR.mdb"));
                 Read(file);
-                Assert.Equal("Apple|12.34|0.005|3|5|a\nb|1.5", Sql("SELECT Name, Price, Tare, UnitID, ClassID, Text1, DA_Num4 FROM PLU"));
-                Assert.Equal("Fruit|2|7", Sql("SELECT Name, DeptID, LabelID1 FROM Class"));
-                Assert.Equal("320|240|T3|1", Sql("SELECT Width, Height, Text3, Version FROM Label"));
-                Assert.Equal("1|3|10|20\n2|0|30|40", Sql("SELECT SubID, Flag1, Left, Top FROM LabelItem ORDER BY SubID"));
-                Assert.Equal("1|18", Sql("SELECT SpecID, Value FROM Spec"));
+                Assert.Equal("Apple|12.34|0.005|3|5|a\nb|1.5", Sql("SELECT Name, Price, Tare, UnitID, ClassID, Text1, DA_Num4 FROM PLU WHERE PLUID = 101"));
+                Assert.Equal("Fruit|2|7", Sql("SELECT Name, DeptID, LabelID1 FROM Class WHERE ClassID = 5"));
+                Assert.Equal("320|240|T3|1", Sql("SELECT Width, Height, Text3, Version FROM Label WHERE LabelID = 7"));
+                Assert.Equal("1|3|10|20\n2|0|30|40", Sql("SELECT SubID, Flag1, Left, Top FROM LabelItem WHERE LabelID = 7 ORDER BY SubID"));
+                Assert.Equal("501|18", Sql("SELECT SpecID, Value FROM Spec WHERE SpecID > 500"));
             }
         }
 
@@ -69,14 +69,14 @@ namespace DORDANOR.Tests
             TestApp.Reset();
             using (MainForm mf = new MainForm(new string[0]))
             {
-                Sql("INSERT INTO String(StringID, Value, Valid) VALUES (3, 'Line 1' || char(10) || 'Line 2', 1);"
+                Sql("INSERT INTO String(StringID, Value, Valid) VALUES (40, 'Line 1' || char(10) || 'Line 2', 1);"
                     + "INSERT INTO VIP(BAR, PH, Point, Discount) VALUES ('1234567890123', '987654321', 2.5, 10);");
                 string file = Write(RDS.Hold_String, RDS.Hold_VIP);
-                Assert.Contains("TMT\t3\tLine 1\vLine 2\t", File.ReadAllText(file));
+                Assert.Contains("TMT\t40\tLine 1\vLine 2\t", File.ReadAllText(file));
                 Assert.Contains("VIP\t1234\t567890123\t0\t987654321\t", File.ReadAllText(file));
                 TestApp.MakeDb("DORDANOR.sql", Path.Combine(TestApp.Dir, "DORDANOR.mdb"));
                 Read(file);
-                Assert.Equal("Line 1\nLine 2", Sql("SELECT Value FROM String WHERE StringID = 3"));
+                Assert.Equal("Line 1\nLine 2", Sql("SELECT Value FROM String WHERE StringID = 40"));
                 Assert.Equal("1234567890123|987654321|2.5|10", Sql("SELECT BAR, PH, Point, Discount FROM VIP"));
             }
         }
