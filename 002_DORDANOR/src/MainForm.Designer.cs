@@ -24,6 +24,7 @@ namespace DORDANOR
             this.passwordMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.quickSetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.wizardMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.pluMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openTMSMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.notifyIcon = new System.Windows.Forms.NotifyIcon(this.components);
@@ -37,7 +38,8 @@ namespace DORDANOR
             // menuStrip
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.fileMenuItem});
+            this.fileMenuItem,
+            this.pluMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
             this.menuStrip.Size = new System.Drawing.Size(1024, 24);
@@ -104,6 +106,12 @@ namespace DORDANOR
             this.exitMenuItem.Text = "Exit";
             this.exitMenuItem.Click += new System.EventHandler(this.exitMenuItem_Click);
             // 
+            // pluMenuItem
+            // 
+            this.pluMenuItem.Name = "pluMenuItem";
+            this.pluMenuItem.Text = "PLU";
+            this.pluMenuItem.Click += new System.EventHandler(this.pluMenuItem_Click);
+            // 
             // notifyIcon
             // 
             this.notifyIcon.ContextMenuStrip = this.trayMenu;
@@ -152,6 +160,7 @@ namespace DORDANOR
         private System.Windows.Forms.ToolStripMenuItem passwordMenuItem;
         private System.Windows.Forms.ToolStripMenuItem quickSetMenuItem;
         private System.Windows.Forms.ToolStripMenuItem wizardMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem pluMenuItem;
         private System.Windows.Forms.ToolStripMenuItem openTMSMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitMenuItem;
         private System.Windows.Forms.NotifyIcon notifyIcon;

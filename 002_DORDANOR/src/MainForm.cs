@@ -47,6 +47,7 @@ namespace DORDANOR
             passwordMenuItem.Text = Program.GetLang("pw_ChangePassword");
             quickSetMenuItem.Text = Program.GetLang("pw_QuickSetup");
             wizardMenuItem.Text = Program.GetLang("pw_ConfigWizard");
+            pluMenuItem.Text = Program.GetLang("pw_PLU");
             openTMSMenuItem.Text = Program.GetLang("pw_TMSFile");
             exitMenuItem.Text = exitTrayMenuItem.Text = Program.GetLang("pw_Exit");
             openTrayMenuItem.Text = Program.GetLang("pw_TM_xAManagementProgram");
@@ -89,6 +90,7 @@ namespace DORDANOR
             {
                 case "QuickSetForm": return new QuickSetForm();
                 case "WizardForm": return new WizardForm();
+                case "PLUForm": return new PluForm();
                 default: return null;
             }
         }
@@ -207,6 +209,7 @@ namespace DORDANOR
             advancedMenuItem.Visible = Settings.Default.Enable_AdvancedSetting;
             configMenuItem.Visible = Program.right != Program.Right.User;
             wizardMenuItem.Visible = Settings.Default.Enable_Wizard && Settings.Default.Visible_Wizard;
+            pluMenuItem.Visible = Settings.Default.Enable_PLU && Settings.Default.Visible_PLU;
         }
 
         #endregion
@@ -245,6 +248,11 @@ namespace DORDANOR
         private void wizardMenuItem_Click(object sender, EventArgs e)
         {
             PopMdiChild("WizardForm");
+        }
+
+        private void pluMenuItem_Click(object sender, EventArgs e)
+        {
+            PopMdiChild("PLUForm");
         }
 
         private void exitMenuItem_Click(object sender, EventArgs e)

@@ -11,98 +11,11 @@ namespace DORDANOR
 {
     public partial class PluForm : Form
     {
-        private DORDANORDataSet dordaNorDataSet;
-        private BindingSource pLUBindingSource;
-        private DORDANOR.DORDANORDataSetTableAdapters.PLUTableAdapter pLUTableAdapter;
-        private TextBox indexTextBox;
-        private TextBox text1TextBox;
-        private TextBox text2TextBox;
-        private TextBox text3TextBox;
-        private TextBox text4TextBox;
-        private TextBox text5TextBox;
-        private TextBox text6TextBox;
-        private TextBox text7TextBox;
-        private NumericUpDown pLUIDNumericUpDown;
-        private ComboBox classIDComboBox;
-        private ComboBox unitIDComboBox;
-        private NumericUpDown remarkNumericUpDown;
-        private BindingSource classBindingSource;
-        private DORDANOR.DORDANORDataSetTableAdapters.ClassTableAdapter classTableAdapter;
-        private BindingSource labelBindingSource1;
-        private DORDANOR.DORDANORDataSetTableAdapters.LabelTableAdapter labelTableAdapter;
-        private NumericUpDown costNumericUpDown;
-        private NumericUpDown priceNumericUpDown;
-        private BindingSource barcodeBindingSource1;
-        private DORDANOR.DORDANORDataSetTableAdapters.BarcodeTableAdapter barcodeTableAdapter;
-        private TextBox nameTextBox;
-        private UIDataSet uiDataSet;
-        private BindingSource labelBindingSource2;
-        private BindingSource barcodeBindingSource2;
-        private TextBox taxTextBox;
-        private ComboBox taxTypeComboBox;
-        private NumericUpDown sspValue4NumericUpDown;
-        private NumericUpDown sspValue3NumericUpDown;
-        private NumericUpDown sspValue2NumericUpDown;
-        private NumericUpDown sspValue1NumericUpDown;
-        private ComboBox sspComboBox1;
-        private ComboBox sspComboBox3;
-        private ComboBox sspComboBox2;
-        private ComboBox sspComboBox4;
-        private BindingSource ssp1BindingSource;
-        private DORDANOR.DORDANORDataSetTableAdapters.Custom1TableAdapter custom1TableAdapter;
-        private BindingSource ssp2BindingSource;
-        private DORDANOR.DORDANORDataSetTableAdapters.Custom2TableAdapter custom2TableAdapter;
-        private BindingSource ssp3BindingSource;
-        private DORDANOR.DORDANORDataSetTableAdapters.Custom3TableAdapter custom3TableAdapter;
-        private BindingSource ssp4BindingSource;
-        private DORDANOR.DORDANORDataSetTableAdapters.Custom4TableAdapter custom4TableAdapter;
-        private Label sspValue4Label, sspValue3Label, sspValue2Label, sspValue1Label;
-        private CheckBox valid_checkBox;
-        private NumericUpDown AD4_Data_NumericUpDown;
-        private ComboBox SType_ComboBox;
-        private Label SType_Label, text1Label, taxTypeLabel, taxLabel, imEx_Label,nameLabel,
-                      tareLabel1, costLabel1, priceLabel1, classIDLabel, unitIDLabel, remarkLabel,
-                      pLUIDLabel, indexLabel, text2Label,text3Label, text4Label, text5Label, text7Label;
-        private TextBox Alpha_TextBox;
-        private Label alpha_label;
-        private TableLayoutPanel Basic_TableLayoutPanel;
-        private TextBox Measure_Pos_TextBox;
-        private CheckBox Measure_CheckBox;
-        private NumericUpDown TarePencent_Pos_NumericUpDown;
-        private CheckBox TarePencent_CheckBox;
-        private NumericUpDown FixedWeight_Pos_NumericUpDown;
-        private CheckBox FixedWeight_CheckBox;
-        private NumericUpDown Tare_Pos_NumericUpDown;
-        private TextBox text7_Pos_TextBox;
-        private Panel Basic_ALPHA_Panel;
-        private Panel Basic_SSP1_Panel;
-        private Panel Basic_SSP4_Panel;
-        private Panel Basic_SSP3_Panel;
-        private Panel Basic_SSP2_Panel;
-        private TableLayoutPanel Text_TableLayoutPanel;
-        private Panel Text_1_Panel;
-        private Panel Text_2_Panel;
-        private Panel Text_3_Panel;
-        private Panel Text_6_Panel;
-        private Label TarePencent_Pos_Label;
-        private DataGridViewTextBoxColumn sspValue1Column;
-        private DataGridViewTextBoxColumn sspValue2Column;
-        private DataGridViewTextBoxColumn sspValue3Column;
-        private DataGridViewTextBoxColumn sspValue4Column;
-        private DataGridViewComboBoxColumn Bitmap;
-        private DataGridViewTextBoxColumn Text1;
-        private DataGridViewTextBoxColumn Text6;
-        private CheckBox SaveAsWeight_CheckBox;
-
-        SimComboVD_No[] CustomSpeical_1;
-        private bool NoCTRowChanged;
-        private bool TextAddSeping;
-
-        private TextBox SumText_TextBox;
-
         public PluForm()
         {
             InitializeComponent();
+            // Mono sizes a tool strip text box by its text, which leaves the empty ID box no width.
+            bindingNavigatorID.TextBox.MinimumSize = new Size(80, 0);
         }
 
         /// <summary>

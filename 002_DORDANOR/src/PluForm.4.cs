@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -429,6 +430,14 @@ namespace DORDANOR
             // re-entering the handler and saving again.
             if (NoCTRowChanged || e.Action == DataRowAction.Rollback || e.Action == DataRowAction.Commit)
             {
+                return;
+            }
+            // Mono's bindings write each value they show straight back into the row. Such a
+            // change that changes nothing is no edit: it neither saves nor marks the row valid.
+            if (e.Action == DataRowAction.Change && e.Row.HasVersion(DataRowVersion.Original)
+                && e.Row.Table.Columns.Cast<DataColumn>().All(c => Equals(e.Row[c], e.Row[c, DataRowVersion.Original])))
+            {
+                e.Row.AcceptChanges();
                 return;
             }
             // A row whose PLUID is above maxPLUID is rejected for every user, restoring its last
