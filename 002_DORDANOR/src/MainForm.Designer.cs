@@ -26,6 +26,7 @@ namespace DORDANOR
             this.wizardMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pluMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openTMSMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.ethernetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.notifyIcon = new System.Windows.Forms.NotifyIcon(this.components);
             this.trayMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -54,6 +55,7 @@ namespace DORDANOR
             this.wizardMenuItem,
             this.passwordMenuItem,
             this.openTMSMenuItem,
+            this.ethernetMenuItem,
             this.exitMenuItem});
             this.fileMenuItem.Name = "fileMenuItem";
             this.fileMenuItem.Text = "File";
@@ -99,6 +101,12 @@ namespace DORDANOR
             this.openTMSMenuItem.Name = "openTMSMenuItem";
             this.openTMSMenuItem.Text = "TMS file";
             this.openTMSMenuItem.Click += new System.EventHandler(this.openTMSMenuItem_Click);
+            // 
+            // ethernetMenuItem
+            // 
+            this.ethernetMenuItem.Name = "ethernetMenuItem";
+            this.ethernetMenuItem.Text = "Ethernet";
+            this.ethernetMenuItem.Click += new System.EventHandler(this.ethernetMenuItem_Click);
             // 
             // exitMenuItem
             // 
@@ -162,6 +170,7 @@ namespace DORDANOR
         private System.Windows.Forms.ToolStripMenuItem wizardMenuItem;
         private System.Windows.Forms.ToolStripMenuItem pluMenuItem;
         private System.Windows.Forms.ToolStripMenuItem openTMSMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem ethernetMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitMenuItem;
         private System.Windows.Forms.NotifyIcon notifyIcon;
         private System.Windows.Forms.ContextMenuStrip trayMenu;

@@ -49,12 +49,22 @@ namespace DORDANOR
             wizardMenuItem.Text = Program.GetLang("pw_ConfigWizard");
             pluMenuItem.Text = Program.GetLang("pw_PLU");
             openTMSMenuItem.Text = Program.GetLang("pw_TMSFile");
+            ethernetMenuItem.Text = Program.GetLang("pw_Ethernet");
             exitMenuItem.Text = exitTrayMenuItem.Text = Program.GetLang("pw_Exit");
             openTrayMenuItem.Text = Program.GetLang("pw_TM_xAManagementProgram");
 
             RDS.DataSet_Init();
             UpdateRight();
             mf_Dock_Guider_Judge();
+            // Run a custom file / an Excel-CSV file / a custom file+ in Ethernet: their readers are
+            // not in this program, so what is run is the send of the PLUs to the listed scales.
+            if (HasArg("-A2A") || HasArg("-A3A") || HasArg("-A5A"))
+            {
+                PopMdiChild_Ethernet_Hold(false, false, false, false, false, true, false, false, false, false, false, false, false, false, false, false);
+                m_netForm.Send();
+            }
+            else if (Settings.Default.gen_Ask)
+                ShowNetForm();
         }
 
         private void MainForm_Shown(object sender, EventArgs e)
@@ -155,6 +165,7 @@ namespace DORDANOR
             bool b10, bool b11, bool b12, bool b13, bool b14, bool b15, bool b16, bool b17 = false, bool b18 = false)
         {
             ShowNetForm();
+            m_netForm.Hold(new bool[] { b1, b2, b3, b4, b5, b6, b7, b8, b9, b10, b11, b12, b13, b14, b15, b16, b17, b18 });
         }
 
         private void ShowNetForm()
@@ -181,6 +192,7 @@ namespace DORDANOR
                 f.TopLevel = false;
                 f.Dock = side;
                 Controls.Add(f);
+                menuStrip.SendToBack();     // the menu keeps the whole top row
             }
             else if (f.MdiParent == null)
             {
@@ -195,7 +207,13 @@ namespace DORDANOR
         /// </summary>
         public void mf_Dock_Guider_Judge()
         {
-            Dock(m_netForm, Settings.Default.gen_DockingEthernet, DockStyle.Right);
+            // Mono cannot turn an MDI child into a docked window, so the device window opens anew
+            // when its docking changes.
+            if (m_netForm != null && !m_netForm.IsDisposed && m_netForm.mf_Docked != Settings.Default.gen_DockingEthernet)
+            {
+                m_netForm.Dispose();
+                ShowNetForm();
+            }
             if (Settings.Default.gen_OpenGuider)
                 PopMdiChild("WizardForm");
         }
@@ -238,6 +256,11 @@ namespace DORDANOR
         {
             using (PasswordForm f = new PasswordForm())
                 f.ShowDialog(this);
+        }
+
+        private void ethernetMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowNetForm();
         }
 
         private void quickSetMenuItem_Click(object sender, EventArgs e)

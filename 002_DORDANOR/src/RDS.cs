@@ -1386,8 +1386,8 @@ namespace DORDANOR
                 dordaNorDataSet.Clear();
                 newData.Dispose();
             }
-            else
-                DataSet_Init_Unit(ref dordaNorDataSet);
+            // The units stay in memory for the stock steps (NL_Log_Get), also after the seeding.
+            DataSet_Init_Unit(ref dordaNorDataSet);
 
             DateSet_GetNew("PLU");
             stockItemTableAdapter.FillPart(reportDataSet.StockItem);

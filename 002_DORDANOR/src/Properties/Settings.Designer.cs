@@ -65,6 +65,8 @@ namespace DORDANOR.Properties
         [UserScopedSetting, DefaultSettingValue("False")]
         public bool gen_OpenGuider { get { return (bool)this["gen_OpenGuider"]; } set { this["gen_OpenGuider"] = value; } }
         [UserScopedSetting, DefaultSettingValue("")]
+        public string NetIPList { get { return (string)this["NetIPList"]; } set { this["NetIPList"] = value; } }
+        [UserScopedSetting, DefaultSettingValue("")]
         public string PLUImportKeep { get { return (string)this["PLUImportKeep"]; } set { this["PLUImportKeep"] = value; } }
         [UserScopedSetting, DefaultSettingValue("False")]
         public bool PLUImportAlphaAG { get { return (bool)this["PLUImportAlphaAG"]; } set { this["PLUImportAlphaAG"] = value; } }
