@@ -374,7 +374,6 @@ namespace DORDANOR
             this.AddPLU2_ComboBox.Size = new System.Drawing.Size(195, 20);
             this.AddPLU2_ComboBox.TabIndex = 1;
             this.AddPLU2_ComboBox.ValueMember = "PLUID";
-            this.AddPLU2_ComboBox.Format += new System.Windows.Forms.ListControlConvertEventHandler(this.AddPLU_ComboBox_Format);
             this.AddPLU2_ComboBox.SelectedValueChanged += new System.EventHandler(this.AddPLU1_ComboBox_SelectedValueChanged);
             // 
             // PLU4_BindingSource
@@ -395,7 +394,6 @@ namespace DORDANOR
             this.AddPLU1_ComboBox.Size = new System.Drawing.Size(205, 20);
             this.AddPLU1_ComboBox.TabIndex = 1;
             this.AddPLU1_ComboBox.ValueMember = "PLUID";
-            this.AddPLU1_ComboBox.Format += new System.Windows.Forms.ListControlConvertEventHandler(this.AddPLU_ComboBox_Format);
             this.AddPLU1_ComboBox.SelectedValueChanged += new System.EventHandler(this.AddPLU1_ComboBox_SelectedValueChanged);
             // 
             // PLU3_BindingSource

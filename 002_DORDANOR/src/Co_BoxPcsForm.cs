@@ -40,16 +40,6 @@ namespace DORDANOR
         }
         #endregion
 
-        #region ComboBox_Format
-        private void AddPLU_ComboBox_Format(object sender, ListControlConvertEventArgs e)
-        {
-            // Each item is shown as "PLUID - Name", e.g. PLUID 12, Name "Cola" gives "12 - Cola".
-            DataRowView dataRowView = (DataRowView)e.ListItem;
-            if (dataRowView!=null)
-                e.Value = string.Format("{0} - {1}", dataRowView["PLUID"], dataRowView["Name"]);
-        }
-        #endregion
-
         #region BoxPcsForm_Load
         private void BoxPcsForm_Load(object sender, EventArgs e)
         {

@@ -268,7 +268,7 @@ namespace DORDANOR
             this.Controls.Add(this.splitContainer);
             this.Controls.Add(this.customBindingNavigator);
             this.Name = "CustomForm";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.CustomForm_FormClosed);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.CustomForm_FormClosing);
             this.Load += new System.EventHandler(this.CustomForm_Load);
             this.Leave += new System.EventHandler(this.CustomForm_Leave);
             this.splitContainer.Panel1.ResumeLayout(false);

@@ -170,7 +170,7 @@ namespace DORDANOR
                 UpdateTable();
             }
         }
-        private void CustomForm_FormClosed(object sender, FormClosedEventArgs e)
+        private void CustomForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The handler is detached before the final save, so the save on close runs once
             // through SaveData and not again per row through the autosave path.
@@ -403,7 +403,7 @@ namespace DORDANOR
             CheckBox newCheckBox = new CheckBox();
             title = itemRow.Display;
             newCheckBox.UseVisualStyleBackColor = true;
-            newCheckBox.DataBindings.Add("CheckState", customBindingSource, itemRow.Field, true, 
+            newCheckBox.DataBindings.Add("Checked", customBindingSource, itemRow.Field, true, 
                 DataSourceUpdateMode.OnPropertyChanged);
             return newCheckBox;
         }
@@ -792,7 +792,8 @@ namespace DORDANOR
                 {
                     if (filterForm.ShowDialog(this) == DialogResult.OK)
                     {
-                        customBindingSource.Filter = filterForm.FilterString;
+                        // Row 0 stays hidden under the user's filter, as under the base one.
+                        customBindingSource.Filter = filterForm.FilterString + " AND ID >= 1";
                     }
                     else
                     {
@@ -804,7 +805,7 @@ namespace DORDANOR
             }
             else
             {
-                customBindingSource.RemoveFilter();
+                customBindingSource.Filter = "ID >= 1";
             }
         }
         private void P0_TMSFile_toolStripButton_Click(object sender, EventArgs e)
@@ -826,7 +827,7 @@ namespace DORDANOR
                 _customRow._Table == "Custom4",
                 false, false, false);
             // When the network form is docked, this form is closed so the transfer view takes its
-            // place; Close triggers the final save in FormClosed.
+            // place; Close triggers the final save in FormClosing.
             if (Program.mf.m_netForm.mf_Docked)
             {
                 WindowState = FormWindowState.Normal;

@@ -28,6 +28,12 @@ namespace DORDANOR
             this.openTMSMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ethernetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.classMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.custom1MenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.custom2MenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.custom3MenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.custom4MenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.boxPcsMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.notifyIcon = new System.Windows.Forms.NotifyIcon(this.components);
             this.trayMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.openTrayMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -40,7 +46,13 @@ namespace DORDANOR
             // 
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileMenuItem,
-            this.pluMenuItem});
+            this.pluMenuItem,
+            this.classMenuItem,
+            this.custom1MenuItem,
+            this.custom2MenuItem,
+            this.custom3MenuItem,
+            this.custom4MenuItem,
+            this.boxPcsMenuItem});
             this.menuStrip.Location = new System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
             this.menuStrip.Size = new System.Drawing.Size(1024, 24);
@@ -120,6 +132,40 @@ namespace DORDANOR
             this.pluMenuItem.Text = "PLU";
             this.pluMenuItem.Click += new System.EventHandler(this.pluMenuItem_Click);
             // 
+            // classMenuItem
+            // 
+            this.classMenuItem.Name = "classMenuItem";
+            this.classMenuItem.Click += new System.EventHandler(this.classMenuItem_Click);
+            // 
+            // custom1MenuItem
+            // 
+            this.custom1MenuItem.Name = "custom1MenuItem";
+            this.custom1MenuItem.Tag = "Custom1";
+            this.custom1MenuItem.Click += new System.EventHandler(this.customMenuItem_Click);
+            // 
+            // custom2MenuItem
+            // 
+            this.custom2MenuItem.Name = "custom2MenuItem";
+            this.custom2MenuItem.Tag = "Custom2";
+            this.custom2MenuItem.Click += new System.EventHandler(this.customMenuItem_Click);
+            // 
+            // custom3MenuItem
+            // 
+            this.custom3MenuItem.Name = "custom3MenuItem";
+            this.custom3MenuItem.Tag = "Custom3";
+            this.custom3MenuItem.Click += new System.EventHandler(this.customMenuItem_Click);
+            // 
+            // custom4MenuItem
+            // 
+            this.custom4MenuItem.Name = "custom4MenuItem";
+            this.custom4MenuItem.Tag = "Custom4";
+            this.custom4MenuItem.Click += new System.EventHandler(this.customMenuItem_Click);
+            // 
+            // boxPcsMenuItem
+            // 
+            this.boxPcsMenuItem.Name = "boxPcsMenuItem";
+            this.boxPcsMenuItem.Click += new System.EventHandler(this.boxPcsMenuItem_Click);
+            // 
             // notifyIcon
             // 
             this.notifyIcon.ContextMenuStrip = this.trayMenu;
@@ -172,6 +218,12 @@ namespace DORDANOR
         private System.Windows.Forms.ToolStripMenuItem openTMSMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ethernetMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem classMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem custom1MenuItem;
+        private System.Windows.Forms.ToolStripMenuItem custom2MenuItem;
+        private System.Windows.Forms.ToolStripMenuItem custom3MenuItem;
+        private System.Windows.Forms.ToolStripMenuItem custom4MenuItem;
+        private System.Windows.Forms.ToolStripMenuItem boxPcsMenuItem;
         private System.Windows.Forms.NotifyIcon notifyIcon;
         private System.Windows.Forms.ContextMenuStrip trayMenu;
         private System.Windows.Forms.ToolStripMenuItem openTrayMenuItem;

@@ -52,6 +52,13 @@ namespace DORDANOR
             ethernetMenuItem.Text = Program.GetLang("pw_Ethernet");
             exitMenuItem.Text = exitTrayMenuItem.Text = Program.GetLang("pw_Exit");
             openTrayMenuItem.Text = Program.GetLang("pw_TM_xAManagementProgram");
+            classMenuItem.Text = Program.GetLang("pw_Class");
+            boxPcsMenuItem.Text = Program.GetLang("pw_PiecesInPackage");
+            foreach (ToolStripMenuItem m in new[] { custom1MenuItem, custom2MenuItem, custom3MenuItem, custom4MenuItem })
+            {
+                UIDataSet.CustomRow row = CustomRow((string)m.Tag);
+                m.Text = row == null || !row.Visible ? "" : row.Display;   // no caption: no entry
+            }
 
             RDS.DataSet_Init();
             UpdateRight();
@@ -90,6 +97,7 @@ namespace DORDANOR
                 f.MdiParent = this;
                 children[name] = f;
                 f.Show();
+                MendMono(f);
             }
             f.Activate();
         }
@@ -101,8 +109,71 @@ namespace DORDANOR
                 case "QuickSetForm": return new QuickSetForm();
                 case "WizardForm": return new WizardForm();
                 case "PLUForm": return new PluForm();
+                case "ClassForm": return new ClassForm();
+                case "Custom1Form":
+                case "Custom2Form":
+                case "Custom3Form":
+                case "Custom4Form": return new CustomForm(CustomRow(name.Substring(0, 7)));
                 default: return null;
             }
+        }
+
+        // Mono mends for a screen: an MDI child that loses activation gets no Leave (the editors
+        // save and broadcast on Leave); its Binding constructor drops formattingEnabled (so a
+        // DBNull value, as in a new row, throws); its NumericUpDown ignores the first keystroke
+        // after its text was set without a change (a stale ChangingText); its BindingNavigator's
+        // Add New leaves the position on the old row; its DataGridView adds a second row when a
+        // new row is committed and shows a combo column's values instead of their names.
+        private static void MendMono(Control root)
+        {
+            if (Type.GetType("Mono.Runtime") == null)
+                return;
+            if (root is Form)
+                ((Form)root).Deactivate += (s, e) => typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(s, new object[] { e });
+            foreach (Control c in root.Controls)
+            {
+                foreach (Binding b in c.DataBindings)
+                    b.FormattingEnabled = true;
+                if (c is UpDownBase)
+                    c.Enter += (s, e) => typeof(UpDownBase).GetProperty("ChangingText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(s, false);
+                BindingNavigator n = c as BindingNavigator;
+                if (n != null && n.AddNewItem != null)
+                    n.AddNewItem.Click += (s, e) => n.BindingSource.Position = n.BindingSource.Count - 1;
+                DataGridView g = c as DataGridView;
+                BindingSource gs = g == null ? null : g.DataSource as BindingSource;
+                if (gs != null)
+                    gs.ListChanged += (s, e) =>
+                    {
+                        if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && g.Rows.Count > gs.Count)
+                            g.BeginInvoke(new Action(() => gs.ResetBindings(false)));
+                    };
+                if (g != null)
+                    g.CellFormatting += (s, e) =>
+                    {
+                        DataGridViewComboBoxColumn cc = e.ColumnIndex < 0 ? null : g.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+                        if (cc != null && cc.DataSource is System.Collections.IList)
+                            foreach (object item in (System.Collections.IList)cc.DataSource)
+                            {
+                                System.ComponentModel.PropertyDescriptorCollection p = System.ComponentModel.TypeDescriptor.GetProperties(item);
+                                if (Equals(p[cc.ValueMember].GetValue(item), e.Value))
+                                {
+                                    e.Value = p[cc.DisplayMember].GetValue(item);
+                                    e.FormattingApplied = true;
+                                    break;
+                                }
+                            }
+                    };
+                MendMono(c);
+            }
+        }
+
+        // The first Custom.xml row of a custom table (its caption, layout and fields), or null.
+        private static UIDataSet.CustomRow CustomRow(string table)
+        {
+            UIDataSet ui = new UIDataSet();
+            ui.ReadXml(Application.StartupPath + "\\Custom.xml");
+            System.Data.DataRow[] rows = ui.Custom.Select("[Table] = '" + table + "'");
+            return rows.Length > 0 ? (UIDataSet.CustomRow)rows[0] : null;
         }
 
         /// <summary>
@@ -226,6 +297,11 @@ namespace DORDANOR
             menuStrip.Font = Settings.Default.CustomFont;
             advancedMenuItem.Visible = Settings.Default.Enable_AdvancedSetting;
             configMenuItem.Visible = Program.right != Program.Right.User;
+            classMenuItem.Visible = Settings.Default.Enable_Class && Settings.Default.Visible_Class;
+            custom1MenuItem.Visible = Settings.Default.Enable_Custum1 && custom1MenuItem.Text.Length > 0;
+            custom2MenuItem.Visible = Settings.Default.Enable_Custum2 && custom2MenuItem.Text.Length > 0;
+            custom3MenuItem.Visible = Settings.Default.Enable_Custum3 && custom3MenuItem.Text.Length > 0;
+            custom4MenuItem.Visible = Settings.Default.Enable_Custum4 && custom4MenuItem.Text.Length > 0;
             wizardMenuItem.Visible = Settings.Default.Enable_Wizard && Settings.Default.Visible_Wizard;
             pluMenuItem.Visible = Settings.Default.Enable_PLU && Settings.Default.Visible_PLU;
         }
@@ -276,6 +352,25 @@ namespace DORDANOR
         private void pluMenuItem_Click(object sender, EventArgs e)
         {
             PopMdiChild("PLUForm");
+        }
+
+        private void classMenuItem_Click(object sender, EventArgs e)
+        {
+            PopMdiChild("ClassForm");
+        }
+
+        private void customMenuItem_Click(object sender, EventArgs e)
+        {
+            PopMdiChild((string)((ToolStripItem)sender).Tag + "Form");
+        }
+
+        private void boxPcsMenuItem_Click(object sender, EventArgs e)
+        {
+            using (Co_BoxPcsForm f = new Co_BoxPcsForm())
+            {
+                MendMono(f);
+                f.ShowDialog(this);
+            }
         }
 
         private void exitMenuItem_Click(object sender, EventArgs e)

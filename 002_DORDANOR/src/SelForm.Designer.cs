@@ -52,7 +52,6 @@ namespace DORDANOR {
 			this.bindingNavigatorGoto = new System.Windows.Forms.ToolStripButton();
 			this.bindingNavigatorFilter = new System.Windows.Forms.ToolStripButton();
 			this.FilterAdd_ToolStripButton = new System.Windows.Forms.ToolStripButton();
-			((System.ComponentModel.ISupportInitialize)(this.pLUBindingSource)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.dordaNorDataSet)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.pLUDataGridView)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.unitBindingSource2)).BeginInit();
@@ -394,7 +393,6 @@ namespace DORDANOR {
 			this.ShowIcon = false;
 			this.ShowInTaskbar = false;
 			this.Load += new System.EventHandler(this.SelForm_Load);
-			((System.ComponentModel.ISupportInitialize)(this.pLUBindingSource)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.dordaNorDataSet)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.pLUDataGridView)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.unitBindingSource2)).EndInit();
