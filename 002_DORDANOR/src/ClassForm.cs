@@ -16,6 +16,8 @@ namespace DORDANOR
         public ClassForm()
         {
             InitializeComponent();
+            // Mono sizes a tool strip text box by its text, which leaves the empty ID box no width.
+            bindingNavigatorID.TextBox.MinimumSize = new System.Drawing.Size(80, 0);
         }
 
         public void DataSet_Refresh(string Type)

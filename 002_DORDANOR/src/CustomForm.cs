@@ -19,6 +19,8 @@ namespace DORDANOR
         {
             // 初始化
             InitializeComponent();
+            // Mono sizes a tool strip text box by its text, which leaves the empty ID box no width.
+            bindingNavigatorID.TextBox.MinimumSize = new System.Drawing.Size(80, 0);
             _customRow = customRow;
         }
 

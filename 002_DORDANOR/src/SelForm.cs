@@ -38,6 +38,8 @@ namespace DORDANOR {
 //-----------------------------------------------------------------------
 		public SelForm(){
 			InitializeComponent();
+			// Mono sizes a tool strip text box by its text, which leaves the empty ID box no width.
+			bindingNavigatorID.TextBox.MinimumSize = new System.Drawing.Size(80, 0);
 		}
         SimComboVD_No[] ctFuc;
 
