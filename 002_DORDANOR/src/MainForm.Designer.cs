@@ -28,6 +28,7 @@ namespace DORDANOR
             this.openTMSMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ethernetMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.reportMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.classMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.custom1MenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.custom2MenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -47,6 +48,7 @@ namespace DORDANOR
             this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fileMenuItem,
             this.pluMenuItem,
+            this.reportMenuItem,
             this.classMenuItem,
             this.custom1MenuItem,
             this.custom2MenuItem,
@@ -166,6 +168,12 @@ namespace DORDANOR
             this.boxPcsMenuItem.Name = "boxPcsMenuItem";
             this.boxPcsMenuItem.Click += new System.EventHandler(this.boxPcsMenuItem_Click);
             // 
+            // reportMenuItem
+            // 
+            this.reportMenuItem.Name = "reportMenuItem";
+            this.reportMenuItem.Text = "Report";
+            this.reportMenuItem.Click += new System.EventHandler(this.reportMenuItem_Click);
+            // 
             // notifyIcon
             // 
             this.notifyIcon.ContextMenuStrip = this.trayMenu;
@@ -218,6 +226,7 @@ namespace DORDANOR
         private System.Windows.Forms.ToolStripMenuItem openTMSMenuItem;
         private System.Windows.Forms.ToolStripMenuItem ethernetMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem reportMenuItem;
         private System.Windows.Forms.ToolStripMenuItem classMenuItem;
         private System.Windows.Forms.ToolStripMenuItem custom1MenuItem;
         private System.Windows.Forms.ToolStripMenuItem custom2MenuItem;

@@ -48,6 +48,7 @@ namespace DORDANOR
             quickSetMenuItem.Text = Program.GetLang("pw_QuickSetup");
             wizardMenuItem.Text = Program.GetLang("pw_ConfigWizard");
             pluMenuItem.Text = Program.GetLang("pw_PLU");
+            reportMenuItem.Text = Program.GetLang("pw_Report");
             openTMSMenuItem.Text = Program.GetLang("pw_TMSFile");
             ethernetMenuItem.Text = Program.GetLang("pw_Ethernet");
             exitMenuItem.Text = exitTrayMenuItem.Text = Program.GetLang("pw_Exit");
@@ -109,6 +110,7 @@ namespace DORDANOR
                 case "QuickSetForm": return new QuickSetForm();
                 case "WizardForm": return new WizardForm();
                 case "PLUForm": return new PluForm();
+                case "ReportForm": return new ReportForm();
                 case "ClassForm": return new ClassForm();
                 case "Custom1Form":
                 case "Custom2Form":
@@ -285,6 +287,12 @@ namespace DORDANOR
                 m_netForm.Dispose();
                 ShowNetForm();
             }
+            Form report;
+            if (children.TryGetValue("ReportForm", out report) && !report.IsDisposed && ((ReportForm)report).mf_Docked != Settings.Default.gen_DockingReport)
+            {
+                report.Close();
+                ShowReport();
+            }
             if (Settings.Default.gen_OpenGuider)
                 PopMdiChild("WizardForm");
         }
@@ -347,6 +355,29 @@ namespace DORDANOR
         private void wizardMenuItem_Click(object sender, EventArgs e)
         {
             PopMdiChild("WizardForm");
+        }
+
+        private void reportMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowReport();
+        }
+
+        // The report window, docked below the MDI area when gen_DockingReport asks for it.
+        private void ShowReport()
+        {
+            Form f;
+            if (!Settings.Default.gen_DockingReport)
+                PopMdiChild("ReportForm");
+            else if (!children.TryGetValue("ReportForm", out f) || f.IsDisposed)
+            {
+                children["ReportForm"] = f = new ReportForm();
+                f.Height = ClientSize.Height / 2;
+                Dock(f, true, DockStyle.Bottom);
+                ((ReportForm)f).mf_Docked = true;
+                f.Show();
+            }
+            else
+                f.Activate();
         }
 
         private void pluMenuItem_Click(object sender, EventArgs e)

@@ -45,7 +45,7 @@ namespace DORDANOR
 
                 // serialPort port setting
                 serialPort.PortName = serialComboBox.Text;
-                serialPort.NewLine = Environment.NewLine;
+                serialPort.NewLine = "\r\n";
 
                 iOITem = MAC = "";
 
@@ -260,9 +260,8 @@ namespace DORDANOR
                             if (rResult[0] == "RES")
                                 transId++;
 
-                            // Lines are joined with '\n'. ReadLine strips the "\r\n" NewLine, so
-                            // the split on "\r\n" further down will most likely give one entry
-                            // holding the whole text.
+                            // Lines are joined with '\n' (ReadLine strips the "\r\n" NewLine) and
+                            // split on it again further down.
                             curString += rString + '\n';
                         }
                         serialPort.WriteLine("UPL\tEND\t");
@@ -292,7 +291,7 @@ namespace DORDANOR
 
                 try
                 {
-                    rResult = curString.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+                    rResult = curString.Split(new char[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
 
                     // upload report log
                     string errorMsg, daBuffer;

@@ -5,17 +5,6 @@ namespace DORDANOR
 {
     public partial class ReportForm
     {
-        /// <summary>
-        /// Holds a value and display pair for combo box binding.
-        /// </summary>
-        class SimComboVD_No
-        {
-            private int value;
-            public int Value { get { return value; } set { this.value = value; } }
-            private string display;
-            public string Display { get { return display; } set { display = value; } }
-        }
-
         #region Stock
         private void editStock_ToolStripButton_Click(object sender, EventArgs e)
         {

@@ -216,8 +216,8 @@ namespace DORDANOR {
                 }
 
                 // 營業員與會計人員
-                string CashierName = dordanorDataSet.String.FindByStringID(2).Value;
-                string ChiefName = dordanorDataSet.String.FindByStringID(3).Value;
+                string CashierName = dordanorDataSet.String.FindByStringID(2)?.Value;
+                string ChiefName = dordanorDataSet.String.FindByStringID(3)?.Value;
 
                 // 要丟出去的參數
                 ReportParameter Display = new ReportParameter("Display", filterDisplay);
