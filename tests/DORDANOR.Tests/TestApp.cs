@@ -106,6 +106,16 @@ namespace DORDANOR.Tests
             return seen;
         }
 
+        public static System.Collections.Generic.IEnumerable<Control> All(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                yield return x;
+                foreach (Control y in All(x))
+                    yield return y;
+            }
+        }
+
         public static void MakeDb(string sql, string file)
         {
             File.Delete(file);

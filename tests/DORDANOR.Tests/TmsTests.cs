@@ -1,4 +1,6 @@
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using System.Text;
 using Xunit;
 
@@ -60,6 +62,31 @@ namespace DORDANOR.Tests
                 Assert.Equal("320|240|T3|1", Sql("SELECT Width, Height, Text3, Version FROM Label WHERE LabelID = 7"));
                 Assert.Equal("1|3|10|20\n2|0|30|40", Sql("SELECT SubID, Flag1, Left, Top FROM LabelItem WHERE LabelID = 7 ORDER BY SubID"));
                 Assert.Equal("501|18", Sql("SELECT SpecID, Value FROM Spec WHERE SpecID > 500"));
+            }
+        }
+
+        [Fact]
+        public void TmsFileButtonWritesTheChosenFile()
+        {
+            TestApp.Reset();
+            using (MainForm mf = new MainForm(new string[0]))
+            {
+                mf.Show();
+                Sql("INSERT INTO Class(ClassID, Name, DeptID) VALUES (9, 'Bread', 1);");
+                string file = Path.Combine(TestApp.Dir, "class.tms");
+                File.Delete(file);
+                // As ClassForm's button asks: the Class kind only. The save dialog gets the name.
+                TestApp.WithDialogs(() => mf.ShowDialog_TMSfile_Hold(false, false, false, false, false, false, false, false, true,
+                    false, false, false, false, false, false, false, false, false), d =>
+                {
+                    foreach (Control c in TestApp.All(d))
+                        if (c is ComboBox && c.Visible && c.Enabled && !(c.Parent is ToolStrip))
+                            c.Text = file;
+                    TestApp.All(d).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                });
+                string text = File.ReadAllText(file);
+                Assert.Contains("CLS\t9\tBread\t1\t", text);
+                Assert.DoesNotContain("PLU\t", text);
             }
         }
 
