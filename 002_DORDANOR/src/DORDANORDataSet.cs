@@ -58,28 +58,19 @@ namespace DORDANOR
         /// columns default to 0 / "" / false, so rows added with only a few values set stay
         /// readable; an Image column and those named in <c>nullable</c> have no default.
         /// </summary>
-        public abstract class Table<R> : TypedTableBase<R> where R : DataRow
+        public abstract class Table<R> : TypedTable<R> where R : DataRow
         {
-            private readonly Func<DataRowBuilder, R> make;
-
             protected Table(string name, int keys, string columns, Func<DataRowBuilder, R> make, params string[] nullable)
+                : base(name, keys, columns, make)
             {
-                TableName = name;
-                this.make = make;
-                foreach (string[] c in columns.Split(' ').Select(c => c.Split(':')))
-                {
-                    string t = c.Length == 1 ? "s" : c[1];
-                    DataColumn col = Columns.Add(c[0], t == "i" ? typeof(int) : t == "m" ? typeof(decimal) : t == "b" ? typeof(bool) : t == "p" ? typeof(Image) : typeof(string));
-                    if (Columns.Count > keys && t != "p" && !nullable.Contains(c[0]))
-                        col.DefaultValue = t == "i" ? 0 : t == "m" ? 0m : t == "b" ? (object)false : "";
-                }
-                PrimaryKey = Columns.Cast<DataColumn>().Take(keys).ToArray();
+                // Non-key columns start at 0, "" or false, unless named nullable; pictures have none.
+                foreach (DataColumn col in Columns.Cast<DataColumn>().Skip(keys))
+                    if (col.DataType != typeof(Image) && !nullable.Contains(col.ColumnName))
+                        col.DefaultValue = col.DataType == typeof(int) ? 0 : col.DataType == typeof(decimal) ? 0m : col.DataType == typeof(bool) ? (object)false : "";
             }
 
             public int Count => Rows.Count;
             public R this[int index] => (R)Rows[index];
-            protected override Type GetRowType() { return typeof(R); }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return make(builder); }
         }
 
         /// <summary>Typed access by the property's own name; DBNull throws as in generated code.</summary>

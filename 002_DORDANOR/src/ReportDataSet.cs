@@ -46,12 +46,11 @@ namespace DORDANOR
         const string EPay = "Alipay WXpay Epay2 Epay3 Epay4 Epay5 Epay6 Epay7 JKYpay JKYpay_Gift JKYcg JKYcg_Gift";
 
         /// <summary>Shared base of the typed tables: columns are added by name lists.</summary>
-        public class Table<TRow> : TypedTableBase<TRow> where TRow : DataRow
+        public class Table<TRow> : TypedTable<TRow> where TRow : DataRow
         {
             protected static readonly Type S = typeof(string), I = typeof(int), D = typeof(decimal), T = typeof(DateTime), B = typeof(bool);
-            readonly Func<DataRowBuilder, TRow> make;
 
-            protected Table(string name, Func<DataRowBuilder, TRow> make) { TableName = name; this.make = make; }
+            protected Table(string name, Func<DataRowBuilder, TRow> make) : base(name, make) { }
 
             protected void C(Type type, string names, object def = null)
             {
@@ -74,9 +73,6 @@ namespace DORDANOR
                 }
             }
 
-            protected TRow Find(params object[] key) { return (TRow)Rows.Find(key); }
-            protected override Type GetRowType() { return typeof(TRow); }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return make(builder); }
         }
 
         public class DeviceDataTable : Table<DeviceRow>

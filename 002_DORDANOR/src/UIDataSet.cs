@@ -116,27 +116,12 @@ namespace DORDANOR
 
         public enum ControlType { TEXTBOX, NUMERICUPDOWN, COMBOBOX, CHECKBOX, TITLE, LABEL }
 
-        /// <summary>
-        /// Columns come from a list such as "Flag1:i Display" (:i int, :b bool, :f float, else
-        /// string); the first <c>keys</c> columns form the primary key.
-        /// </summary>
-        public abstract class UITable<TRow> : TypedTableBase<TRow> where TRow : DataRow
+        /// <summary>A table of Lang, Combo, LabelItem, Tm or Custom data (columns as TypedTable reads them).</summary>
+        public abstract class UITable<TRow> : TypedTable<TRow> where TRow : DataRow
         {
-            private readonly Func<DataRowBuilder, TRow> make;
-
-            protected UITable(string name, int keys, string columns, Func<DataRowBuilder, TRow> make)
-            {
-                TableName = name;
-                this.make = make;
-                foreach (string[] c in columns.Split(' ').Select(c => c.Split(':')))
-                    Columns.Add(c[0], c.Length == 1 ? typeof(string) : c[1] == "i" ? typeof(int) : c[1] == "b" ? typeof(bool) : typeof(float));
-                PrimaryKey = Columns.Cast<DataColumn>().Take(keys).ToArray();
-            }
+            protected UITable(string name, int keys, string columns, Func<DataRowBuilder, TRow> make) : base(name, keys, columns, make) { }
 
             internal void InitVars() { }
-            protected TRow Find(params object[] key) { return (TRow)Rows.Find(key); }
-            protected override Type GetRowType() { return typeof(TRow); }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return make(builder); }
         }
 
         /// <summary>A (Value int, Display) lookup list of Combo.xml, keyed by Value.</summary>
