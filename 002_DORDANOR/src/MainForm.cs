@@ -246,7 +246,7 @@ namespace DORDANOR
             if (m_netForm == null || m_netForm.IsDisposed)
             {
                 m_netForm = new NetForm();
-                Dock(m_netForm, Settings.Default.gen_DockingEthernet, DockStyle.Right);
+                DockChild(m_netForm, Settings.Default.gen_DockingEthernet, DockStyle.Right);
                 m_netForm.Show();
             }
             m_netForm.Activate();
@@ -255,7 +255,7 @@ namespace DORDANOR
         /// <summary>
         /// Docks a window into the main window beside the MDI area, or makes it an MDI child again.
         /// </summary>
-        private void Dock(Form f, bool docked, DockStyle side)
+        private void DockChild(Form f, bool docked, DockStyle side)
         {
             if (f == null || f.IsDisposed)
                 return;
@@ -372,7 +372,7 @@ namespace DORDANOR
             {
                 children["ReportForm"] = f = new ReportForm();
                 f.Height = ClientSize.Height / 2;
-                Dock(f, true, DockStyle.Bottom);
+                DockChild(f, true, DockStyle.Bottom);
                 ((ReportForm)f).mf_Docked = true;
                 f.Show();
             }
