@@ -8,8 +8,6 @@ namespace System.Data.OleDb
     public sealed class OleDbParameter : DbParameter
     {
         public OleDbParameter() { }
-        public OleDbParameter(string name, OleDbType dataType) { ParameterName = name; OleDbType = dataType; }
-        public OleDbParameter(string name, OleDbType dataType, int size, string srcColumn) : this(name, dataType) { Size = size; SourceColumn = srcColumn; }
 
         public OleDbType OleDbType { get; set; }
         public override DbType DbType { get; set; }
@@ -31,7 +29,6 @@ namespace System.Data.OleDb
         public OleDbParameter Add(OleDbParameter value) { list.Add(value); return value; }
         public OleDbParameter AddWithValue(string parameterName, object value) { return Add(new OleDbParameter { ParameterName = parameterName, Value = value }); }
         public new OleDbParameter this[int index] { get { return list[index]; } set { list[index] = value; } }
-        public new OleDbParameter this[string parameterName] { get { return list[IndexOf(parameterName)]; } set { list[IndexOf(parameterName)] = value; } }
 
         public override int Count { get { return list.Count; } }
         public override object SyncRoot { get { return list; } }

@@ -66,15 +66,15 @@ namespace Microsoft.Reporting.WinForms
         public ReportParameter(string name, string value) : this(name, new string[] { value }) { }
         public ReportParameter(string name, string[] values) { Name = name; Values = values; }
 
-        public string Name { get; set; }
-        public string[] Values { get; set; }
+        public string Name { get; }
+        public string[] Values { get; }
     }
 
     public class ReportDataSource
     {
         public ReportDataSource(string name, object value) { Name = name; Value = value; }
 
-        public string Name { get; set; }
-        public object Value { get; set; }
+        public string Name { get; }
+        public object Value { get; }
     }
 }

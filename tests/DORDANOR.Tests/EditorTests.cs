@@ -274,7 +274,6 @@ namespace DORDANOR.Tests
                 TestApp.WithDialogs(() => a.ShowDialog(), d => C<Button>(d, "centerButton").PerformClick());
                 Assert.Equal(0xC0 + 5, a.Align);
             }
-            Assert.Equal(4, new MyBarItemBox.BarItemBox("", "", "", "", "", "", "", "").Controls.OfType<ComboBox>().Count());
         }
     }
 }

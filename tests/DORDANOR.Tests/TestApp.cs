@@ -106,6 +106,11 @@ namespace DORDANOR.Tests
             return seen;
         }
 
+        public static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        }
+
         public static System.Collections.Generic.IEnumerable<Control> All(Control c)
         {
             foreach (Control x in c.Controls)

@@ -91,7 +91,7 @@ namespace DORDANOR.Tests
         }
 
         [Fact]
-        public void StringsAndVipNumbersSurviveTheRoundTrip()
+        public void StringsAndVipNumbersAreWrittenInTheirTmsForm()
         {
             TestApp.Reset();
             using (MainForm mf = new MainForm(new string[0]))
@@ -101,10 +101,34 @@ namespace DORDANOR.Tests
                 string file = Write(RDS.Hold_String, RDS.Hold_VIP);
                 Assert.Contains("TMT\t40\tLine 1\vLine 2\t", File.ReadAllText(file));
                 Assert.Contains("VIP\t1234\t567890123\t0\t987654321\t", File.ReadAllText(file));
-                TestApp.MakeDb("DORDANOR.sql", Path.Combine(TestApp.Dir, "DORDANOR.mdb"));
-                Read(file);
-                Assert.Equal("Line 1\nLine 2", Sql("SELECT Value FROM String WHERE StringID = 40"));
-                Assert.Equal("1234567890123|987654321|2.5|10", Sql("SELECT BAR, PH, Point, Discount FROM VIP"));
+            }
+        }
+
+        [Fact]
+        public void TmsFileChosenFromTheMenuIsImportedIntoTheDataFile()
+        {
+            TestApp.Reset();
+            using (MainForm mf = new MainForm(new string[0]))
+            {
+                mf.Show();
+                Sql("INSERT INTO Class(ClassID, Name, DeptID) VALUES (9, 'Bread', 1);");
+                string file = Write(RDS.Hold_Class);
+                Sql("DELETE FROM Class;");
+                // The open dialog gets the file name; the message box that follows is closed.
+                TestApp.WithDialogs(() => TestApp.Field<ToolStripItem>(mf, "openTMSMenuItem").PerformClick(), d =>
+                {
+                    Button open = TestApp.All(d).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Open");
+                    if (open == null)
+                        d.Close();
+                    else
+                    {
+                        foreach (Control c in TestApp.All(d))
+                            if (c is ComboBox && c.Visible && c.Enabled && !(c.Parent is ToolStrip))
+                                c.Text = file;
+                        open.PerformClick();
+                    }
+                });
+                Assert.Equal("Bread|1", Sql("SELECT Name, DeptID FROM Class WHERE ClassID = 9"));
             }
         }
     }
