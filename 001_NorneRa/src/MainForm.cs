@@ -327,7 +327,7 @@ namespace NorneRa
             // Each non-empty line becomes one entry. Entries are joined with a single "@" and any
             // "@" inside an entry is doubled, so "a@b" and "c" are saved as "a@@b@c" and the
             // reader can still tell the separators apart.
-            string[] tcpscanlist = TCPScan_TextBox.Text.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            string[] tcpscanlist = TCPScan_TextBox.Text.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
             for (int i = 0; i < tcpscanlist.Length; i++)
             {
                 if (i != 0)
@@ -340,7 +340,7 @@ namespace NorneRa
             writer.Write("DeviceList=");
             // Reuses the same array and the same "@" joining and escaping as TCPScan, so both
             // lists are read back the same way.
-            tcpscanlist = DeviceList_TextBox.Text.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+            tcpscanlist = DeviceList_TextBox.Text.Split(new string[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
             for (int i = 0; i < tcpscanlist.Length; i++)
             {
                 if (i != 0)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DORDANOR.Properties;
 
@@ -40,6 +41,7 @@ namespace DORDANOR
             if (File.Exists(icon))
                 this.Icon = notifyIcon.Icon = new System.Drawing.Icon(icon);
             notifyIcon.Text = Program.GetLang("pw_TM_xAManagementProgram");
+            notifyIcon.Visible = Settings.Default.gen_AlwaysTray;
             fileMenuItem.Text = Program.GetLang("pw_System");
             configMenuItem.Text = Program.GetLang("pw_Config");
             startupMenuItem.Text = Program.GetLang("pw_StartupConfig");
@@ -421,9 +423,16 @@ namespace DORDANOR
             get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "autostart", "TM-xA.desktop"); }
         }
 
+        // The program's paths use backslashes, so it runs with MONO_IOMAP=all.
         private static string StartupExec
         {
-            get { return "Exec=mono \"" + Application.ExecutablePath + "\" "; }
+            get { return "Exec=env MONO_IOMAP=all mono \"" + Application.ExecutablePath + "\" "; }
+        }
+
+        // Each argument is double-quoted (a login argument holds '|'), with ", `, $ and \ escaped.
+        private static string QuoteArguments(string startup)
+        {
+            return "\"" + string.Join("\" \"", Array.ConvertAll(startup.Split(' '), a => Regex.Replace(a, "([\"`$\\\\])", "\\$1"))) + "\"";
         }
 
         private static string ReadStartup()
@@ -431,7 +440,12 @@ namespace DORDANOR
             if (File.Exists(StartupFile))
                 foreach (string line in File.ReadAllLines(StartupFile))
                     if (line.StartsWith(StartupExec))
-                        return line.Substring(StartupExec.Length);
+                    {
+                        List<string> arguments = new List<string>();
+                        foreach (Match m in Regex.Matches(line.Substring(StartupExec.Length), "\"((?:\\\\.|[^\"\\\\])*)\""))
+                            arguments.Add(Regex.Replace(m.Groups[1].Value, "\\\\(.)", "$1"));
+                        return string.Join(" ", arguments);
+                    }
             return null;
         }
 
@@ -447,7 +461,7 @@ namespace DORDANOR
                 return;
             }
             Directory.CreateDirectory(Path.GetDirectoryName(StartupFile));
-            File.WriteAllLines(StartupFile, new string[] { "[Desktop Entry]", "Type=Application", "Name=TM-xA", StartupExec + startup });
+            File.WriteAllLines(StartupFile, new string[] { "[Desktop Entry]", "Type=Application", "Name=TM-xA", StartupExec + QuoteArguments(startup) });
         }
 
         #endregion

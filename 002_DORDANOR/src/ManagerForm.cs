@@ -343,11 +343,11 @@ namespace DORDANOR
                 return false;
             }
 
-            if (nameTextBox.Text.ToLower() == "admin" && passTextBox.Text == adminPassword)
+            if (nameTextBox.Text.ToLower() == "admin" && passTextBox.Text.ToLower() == adminPassword)
             {
                 Program.right = Program.Right.Admin;
             }
-            else if (nameTextBox.Text.ToLower() == "user" && passTextBox.Text == userPassword)
+            else if (nameTextBox.Text.ToLower() == "user" && passTextBox.Text.ToLower() == userPassword)
             {
                 Program.right = Program.Right.User;
             }

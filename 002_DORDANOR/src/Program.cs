@@ -996,6 +996,18 @@ namespace DORDANOR
 
         const string userConfig = "user_config.bck";
 
+        // The file the user settings are read from. Mono's settings provider keeps it elsewhere
+        // than OpenExeConfiguration names, so its own path is asked where it has one.
+        static string UserConfigFile()
+        {
+            const System.Reflection.BindingFlags any = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static;
+            System.Reflection.FieldInfo impl = typeof(LocalFileSettingsProvider).GetField("impl", any);
+            if (impl == null)
+                return ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath;
+            object provider = impl.GetValue(Properties.Settings.Default.Properties["reboot"].Provider);
+            return (string)provider.GetType().GetProperty("UserLocalFullPath", any).GetValue(provider, null);
+        }
+
         /// <summary>
         /// 應用程式的主要進入點。
         /// </summary>
@@ -1013,7 +1025,7 @@ namespace DORDANOR
             {
                 Properties.Settings.Default.Reload();
                 bool reboot = Properties.Settings.Default.reboot; // loads the user settings, throws on a broken file
-                string fileName = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.PerUserRoamingAndLocal).FilePath;
+                string fileName = UserConfigFile();
                 if (File.Exists(fileName))
                     File.Copy(fileName, currentConfig, true);
             }
@@ -1021,7 +1033,7 @@ namespace DORDANOR
             {
                 // The bad file is replaced with the last good copy and the program restarts, since
                 // settings cannot be reloaded in this process.
-                string fileName = ((ConfigurationErrorsException)e.InnerException).Filename;
+                string fileName = (e.InnerException as ConfigurationErrorsException ?? e).Filename;
                 File.Delete(fileName); //Remove bad file
 
                 if (File.Exists(currentConfig))

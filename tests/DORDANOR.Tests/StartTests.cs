@@ -83,12 +83,12 @@ namespace DORDANOR.Tests
                 p.repeatTextBox.Text = "other";
                 TestApp.WithDialogs(() => ((Button)p.Controls.Find("okButton", true)[0]).PerformClick(), d => d.Close());
                 Assert.Equal("admin", Sql(Path.Combine(TestApp.Dir, "DORDANOR.mdb"), "SELECT Pass FROM Password WHERE ID=0"));
-                p.passTextBox.Text = p.repeatTextBox.Text = "new1";
+                p.passTextBox.Text = p.repeatTextBox.Text = "Mixed9";
                 TestApp.WithDialogs(() => ((Button)p.Controls.Find("okButton", true)[0]).PerformClick(), d => d.Close());
             }
             Program.SaveAlways();   // as closing the program does
             Assert.NotEqual(DialogResult.OK, Login("admin", "admin"));
-            Assert.Equal(DialogResult.OK, Login("admin", "new1"));
+            Assert.Equal(DialogResult.OK, Login("admin", "Mixed9"));
         }
 
         [Fact]
@@ -108,20 +108,126 @@ namespace DORDANOR.Tests
         }
 
         [Fact]
-        public void StartupCommandLineIsReadBackByTheNextStart()
+        public void SiteChosenAtFirstStartIsSavedForTheNextStart()
+        {
+            TestApp.Reset();
+            Settings.Default.configName = Settings.Default.configFolder = "";
+            Settings.Default.Save();
+            using (ConfigForm f = new ConfigForm())
+            {
+                f.Show();   // Load selects the first site
+                try
+                {
+                    ((Button)f.Controls.Find("okButton", true)[0]).PerformClick();
+                }
+                catch (NotSupportedException)
+                {
+                    // Application.Restart: the test host has no entry assembly to start again.
+                }
+            }
+            Settings.Default.Reload();
+            Assert.Equal("English|English", Settings.Default.configName + "|" + Settings.Default.configFolder);
+        }
+
+        [Fact]
+        public void MenuEntriesFollowTheUserAndTheAdvancedSetting()
+        {
+            TestApp.Reset();
+            Assert.Equal(DialogResult.OK, Login("user", "user"));
+            using (MainForm mf = new MainForm(new string[0]))
+            {
+                mf.Show();
+                Application.DoEvents();
+                Func<string, bool> shown = name => TestApp.Field<ToolStripItem>(mf, name).Available;
+                Assert.False(shown("configMenuItem"));
+                Assert.True(shown("classMenuItem"));
+                Assert.Equal(DialogResult.OK, Login("admin", "admin"));
+                using (MenuParameterForm f = new MenuParameterForm())
+                {
+                    f.Show();
+                    TestApp.Field<CheckBox>(f, "classCheckBox").Checked = false;
+                    TestApp.WithDialogs(() => TestApp.Field<Button>(f, "okButton").PerformClick(), d => d.Close());
+                }
+                Assert.False(shown("classMenuItem"));
+                Assert.True(shown("configMenuItem"));
+                Settings.Default.Enable_Class = true;
+                Settings.Default.Save();
+            }
+        }
+
+        [Fact]
+        public void StartupEntryRunsInAShellWithItsArgumentsAndIsReadBack()
         {
             TestApp.Reset();
             using (MainForm mf = new MainForm(new string[0]))
+            using (StartUpForm f = new StartUpForm(mf.startup))
             {
-                mf.SetStartup("-L|admin|admin -A2A -SystemTray");
+                f.Show();
+                ((RadioButton)f.Controls.Find("Normal_RadioButton", true)[0]).Checked = true;
+                ((CheckBox)f.Controls.Find("Login_CheckBox", true)[0]).Checked = true;
+                ((CheckBox)f.Controls.Find("SystemTray_CheckBox", true)[0]).Checked = true;
+                f.nameTextBox.Text = "admin";
+                f.passTextBox.Text = "a|$b\"c";
+                ((Button)f.Controls.Find("okButton", true)[0]).PerformClick();
             }
+            string file = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "autostart", "TM-xA.desktop");
+            string exec = File.ReadAllLines(file).Single(l => l.StartsWith("Exec="));
+            Assert.StartsWith("Exec=env MONO_IOMAP=all mono ", exec);
+            // What a shell hands to mono: the program, then the arguments as they were set.
+            string script = Path.Combine(TestApp.Dir, "exec.sh");
+            File.WriteAllText(script, "printf '%s\\n' " + exec.Substring("Exec=env MONO_IOMAP=all mono ".Length));
+            var p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("sh", script) { UseShellExecute = false, RedirectStandardOutput = true });
+            Assert.Equal(new[] { Application.ExecutablePath, "-L|admin|a|$b\"c", "-SystemTray" }, p.StandardOutput.ReadToEnd().TrimEnd('\n').Split('\n'));
             using (MainForm mf = new MainForm(new string[0]))
             {
-                Assert.Equal("-L|admin|admin -A2A -SystemTray", mf.startup);
+                Assert.Equal("-L|admin|a|$b\"c -SystemTray", mf.startup);
                 mf.SetStartup(null);
             }
-            using (MainForm mf = new MainForm(new string[0]))
-                Assert.Null(mf.startup);
+        }
+
+        // Starts TM-xA.exe as a process with its user settings under home, and waits for done.
+        private static void Run(string exe, string home, Func<bool> done)
+        {
+            var start = new System.Diagnostics.ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, WorkingDirectory = TestApp.Dir };
+            start.EnvironmentVariables["HOME"] = home;
+            start.EnvironmentVariables["MONO_PATH"] = Path.GetDirectoryName(typeof(Program).Assembly.Location);   // its libraries
+            start.EnvironmentVariables.Remove("XDG_DATA_HOME");
+            System.Diagnostics.Process.Start(start);
+            for (int i = 0; i < 600 && !done(); i++)
+                System.Threading.Thread.Sleep(100);
+            System.Diagnostics.Process.Start("pkill", "-f \"" + exe + "\"").WaitForExit();   // a restart is no child of ours
+            Assert.True(done());
+        }
+
+        [Fact]
+        public void BrokenUserSettingsAreReplacedByTheCopyOfTheLastGoodStart()
+        {
+            TestApp.Reset();
+            string exe = Path.Combine(TestApp.Dir, "TM-xA.exe"), home = Path.Combine(TestApp.Dir, "home");
+            File.Copy(typeof(Program).Assembly.Location, exe, true);   // the program in the program folder Reset laid out
+            File.Copy(typeof(Program).Assembly.Location + ".config", exe + ".config", true);
+            // Mono keeps the program's user settings in a folder named by the SHA-1 of its URL.
+            string hash = BitConverter.ToString(System.Security.Cryptography.SHA1.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes(new Uri(exe).AbsoluteUri))).Replace("-", "").ToLower();
+            string config = Path.Combine(home, ".local", "share", "TM-xA", "TM-xA.exe_Url_" + hash, "user.config");
+            string copy = Path.Combine(TestApp.Dir, "user_config.bck"), backups = Path.Combine(TestApp.Dir, "Report", "Backup");
+            Directory.CreateDirectory(Path.GetDirectoryName(config));
+            File.WriteAllText(config, "<configuration><userSettings><DORDANOR.Properties.Settings>"
+                + "<setting name=\"configName\" serializeAs=\"String\"><value>English</value></setting>"
+                + "<setting name=\"configFolder\" serializeAs=\"String\"><value>English</value></setting>"
+                + "</DORDANOR.Properties.Settings></userSettings></configuration>");
+            File.Delete(copy);
+            // Past the site check a start makes the day's backup of the report.
+            Func<bool> started = () => Directory.Exists(backups) && Directory.GetFiles(backups).Length > 0;
+            if (Directory.Exists(backups))
+                Directory.Delete(backups, true);
+            Run(exe, home, started);
+            Assert.True(File.Exists(copy));
+            string good = File.ReadAllText(config);
+
+            File.WriteAllText(config, "not a settings file");
+            Directory.Delete(backups, true);
+            Run(exe, home, started);   // restores the copy and restarts
+            Assert.Equal(good, File.ReadAllText(config));
         }
 
         [Fact]

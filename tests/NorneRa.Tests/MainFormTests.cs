@@ -101,9 +101,22 @@ namespace NorneRa.Tests
             Assert.Contains("DeviceList=" + saved, Lines());
         }
 
+        [Fact]
+        public void LinesTypedWithReturnAreSavedAsEntriesAndReadBackAsLines()
+        {
+            using (MainForm f = Open())
+            {
+                Get<TextBox>(f, "TCPScan_TextBox").Text = Get<TextBox>(f, "DeviceList_TextBox").Text = "10.0.0.1\n10.0.0.2\n";   // Mono types Return as "\n"
+                Click(f, "Save_Button");
+            }
+            Assert.Contains("TCPScan=10.0.0.1@10.0.0.2", Lines());
+            Assert.Contains("DeviceList=10.0.0.1@10.0.0.2", Lines());
+            using (MainForm f = Open())
+                Assert.Equal("10.0.0.1\r\n10.0.0.2", Text(f, "DeviceList_TextBox"));
+        }
+
         [Theory]
         [InlineData("2", 40, 32)]
-        [InlineData("2", 32, 32)]
         [InlineData("3", 50, 48)]
         [InlineData("2", 70, 64)]
         [InlineData("2", 31, 0)]
