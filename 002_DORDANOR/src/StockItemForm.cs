@@ -284,7 +284,7 @@ namespace DORDANOR
                     // 12 / 1 = 24, rounded to ctc_DotAmount places.
                     tAmount = Math.Round(srow.Amount * curUnitMain.Pack / curUnit.Pack, ctc_DotAmount);
                 }
-                else if (curUnitSP.Punit == curUnit.Punit)
+                else if (curUnitSP != null && curUnitSP.Punit == curUnit.Punit)
                 {
                     tAmount = Math.Round(srow.AmountSP * curUnitSP.Pack / curUnit.Pack, ctc_DotAmount);
                 }

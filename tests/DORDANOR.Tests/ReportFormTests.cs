@@ -275,10 +275,12 @@ namespace DORDANOR.Tests
             Assert.Equal("3|Group|Default|25", sheet.LastRowNum + "|" + sheet.GetRow(0).GetCell(1) + "|" + sheet.GetRow(1).GetCell(1) + "|" + sheet.GetRow(1).GetCell(15));
         }
 
+        // The group holds uploaded kg stock with no second unit (UnitSP 0).
         [Fact]
         public void StockItemFormBooksOneEntry()
         {
             Open();
+            Import(Mac, Report);
             C<BindingSource>("sGroupBindingSource").Position = 1;
             Dialogs(() => Click("editStock_ToolStripButton"), d =>
             {
@@ -287,8 +289,8 @@ namespace DORDANOR.Tests
                 Find<TextBox>(d, "Amount_TextBox").Text = "8";
                 Find<Button>(d, "okButton").PerformClick();
             });
-            Assert.Equal("1|1|3|8", Sql("Report.mdb", "SELECT GID || '|' || PLU || '|' || Unit || '|' || Amount FROM Stock"));
-            Assert.Equal(1, C<BindingSource>("stockBindingSource").Count);
+            Assert.Equal("1|1|3|8", Sql("Report.mdb", "SELECT GID || '|' || PLU || '|' || Unit || '|' || Amount FROM Stock WHERE PLU=1"));
+            Assert.Equal(2, C<BindingSource>("stockBindingSource").Count);
         }
 
         // Units convert into the PLU's stock unit; another kind of unit goes to the SP columns; a count sets the amount.
