@@ -596,6 +596,40 @@ namespace DORDANOR
             }
         }
 
+        private void clearOrder_ToolStripButton_Click(object sender, EventArgs e)
+        {
+            ReportDataSet.SGroupRow sGroupRow = GetCurrentSGroupRow();
+            if (sGroupRow == null)
+                return;
+
+            if (MessageBox.Show(this, String.Format(Program.GetLang("pw_Clear_0__"), "< " + Program.GetLang("pw_Order") + " >"), Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+            {
+                ApplicationException ae = RDS.FK_Stock_ClearOrder(sGroupRow.GID);
+                if (ae != null)
+                {
+                    MessageBox.Show(this, Program.GetLang("pw_Databaseisinuse_") + Environment.NewLine + Environment.NewLine + ae.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    return;
+                }
+            }
+        }
+
+        private void clearSpoilage_ToolStripButton_Click(object sender, EventArgs e)
+        {
+            ReportDataSet.SGroupRow sGroupRow = GetCurrentSGroupRow();
+            if (sGroupRow == null)
+                return;
+
+            if (MessageBox.Show(this, String.Format(Program.GetLang("pw_Clear_0__"), "< " + Program.GetLang("pw_Spoilage") + " >"), Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+            {
+                ApplicationException ae = RDS.FK_Stock_ClearSpoilage(sGroupRow.GID);
+                if (ae != null)
+                {
+                    MessageBox.Show(this, Program.GetLang("pw_Databaseisinuse_") + Environment.NewLine + Environment.NewLine + ae.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    return;
+                }
+            }
+        }
+
         private void stockSave(bool all)
         {
             // A single-group export needs at least one stock row. The export of all groups runs
@@ -728,6 +762,99 @@ namespace DORDANOR
         private void stockSaveAllToolStripButton_Click(object sender, EventArgs e)
         {
             stockSave(true);
+        }
+
+        /// <summary>
+        /// Writes the stock movements the way stockSave writes the stock: one sheet "GID.Name" for
+        /// the current group, or one for each group with a GID above 0. While the movement filter is
+        /// on, its saved form (StockItemSave_Filter) limits the rows as the list's filter does.
+        /// </summary>
+        private void stockItemSave(bool all)
+        {
+            if (!all && (stockItemBindingSource.Count <= 0))
+                return;
+
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
+            saveFileDialog.Title = Program.GetLang("pw_ExporttoExcelFile");
+            saveFileDialog.OverwritePrompt = true;
+            saveFileDialog.Filter = Program.GetLang("pw_ExcelFile___XLS____xls");
+
+            if (saveFileDialog.ShowDialog(this) == DialogResult.OK)
+            {
+                string xlsFileName = saveFileDialog.FileName;
+
+                try
+                {
+                    if (File.Exists(xlsFileName))
+                        File.Delete(xlsFileName);
+
+                    Cursor.Current = Cursors.WaitCursor;
+
+                    using (System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection(DORDANOR.Properties.Settings.Default.ReportConnectionString))
+                    {
+                        copyPUtable(conn);
+
+                        conn.Open();
+
+                        System.Data.OleDb.OleDbCommand cmd = new System.Data.OleDb.OleDbCommand();
+                        cmd.Connection = conn;
+
+                        string sqlOutput1 = "[StockItem].[MAC] AS [{0}], [StockItem].[FID] AS [{1}], [StockItem].[SubID] AS [{2}], [rStockType].[Name] AS [{3}], [StockItem].[DateTime] AS [{4}], [StockItem].[PLU] AS [{5}], [rPLU].[Name] AS [{6}], CDbl([StockItem].[UnitPrice]) AS [{7}], CDbl([StockItem].[Amount]) AS [{8}], [rUnit].[Name] AS [{9}], CDbl([StockItem].[Price]) AS [{10}]";
+                        string sqlOutput2 = String.Format(sqlOutput1, mACDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
+                            fIDDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
+                            subIDDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
+                            typeDataGridViewComboBoxColumn2.HeaderText.Replace(".", ""),
+                            dateTimeDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
+                            pLUDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
+                            pLUDataGridViewComboBoxColumn2.HeaderText.Replace(".", ""),
+                            unitPriceDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
+                            amountDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
+                            unitDataGridViewComboBoxColumn2.HeaderText.Replace(".", ""),
+                            priceDataGridViewTextBoxColumn2.HeaderText.Replace(".", "")
+                            );
+
+                        string sqlSelect = "[StockItem].[GID] = ?";
+                        if (StockItemSave_Filter.Length > 0)
+                            sqlSelect += " AND (" + StockItemSave_Filter + ")";
+
+                        ReportDataSet.SGroupRow current = GetCurrentSGroupRow();
+                        foreach (ReportDataSet.SGroupRow sGroupRow in reportDataSet.SGroup)
+                        {
+                            if (all ? sGroupRow.GID <= 0 : sGroupRow != current)
+                                continue;
+
+                            cmd.Parameters.Clear();
+                            cmd.Parameters.AddWithValue("GID", sGroupRow.GID);
+                            cmd.CommandText = String.Format("SELECT {0} INTO [Excel 8.0;Database={1}].[{3}] FROM ((([StockItem] LEFT JOIN [rPLU] ON [StockItem].[PLU] = [rPLU].[PLUID])LEFT JOIN rUnit ON [StockItem].[Unit] = [rUnit].[UnitID])LEFT JOIN rStockType ON [StockItem].[Type] = [rStockType].[TypeID])WHERE {2} ORDER BY [StockItem].[KID]", sqlOutput2, xlsFileName, sqlSelect, sGroupRow.GID + "." + sGroupRow.Name);
+                            cmd.ExecuteNonQuery();
+                        }
+
+                        conn.Close();
+                    }
+
+                    MessageBox.Show(this, Program.GetLang("pw_OperationSuccess"), Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Information);
+
+                    Process.Start(xlsFileName);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                }
+                finally
+                {
+                    Cursor.Current = Cursors.Default;
+                }
+            }
+        }
+
+        private void stockItemSaveToolStripButton_Click(object sender, EventArgs e)
+        {
+            stockItemSave(false);
+        }
+
+        private void stockItemSaveAllToolStripButton_Click(object sender, EventArgs e)
+        {
+            stockItemSave(true);
         }
     }
 }

@@ -371,8 +371,8 @@ namespace DORDANOR
                 this.ExcelSCV2_ToolStripButton = Item("pw_ExcelCSVFile +", this.ExcelSCV2_ToolStripButton_Click),
                 this.clearSP_ToolStripButton = Item("pw_Clear S", this.clearSP_ToolStripButton_Click),
                 this.clearIn_ToolStripButton = Item("pw_Clear +", this.clearIn_ToolStripButton_Click),
-                this.clearOrder_ToolStripButton = Item("pw_Order", null),
-                this.clearSpoilage_ToolStripButton = Item("pw_Spoilage", null),
+                this.clearOrder_ToolStripButton = Item("pw_Clear Order", this.clearOrder_ToolStripButton_Click),
+                this.clearSpoilage_ToolStripButton = Item("pw_Clear Spoilage", this.clearSpoilage_ToolStripButton_Click),
                 this.stockSaveToolStripButton = Item("pw_ExporttoExcelFile", this.stockSaveToolStripButton_Click),
                 this.stockSaveAllToolStripButton = Item("pw_Import_ExportAll", this.stockSaveAllToolStripButton_Click));
             this.stockItemDataGridView = Grid(this.stockItemBindingSource, this.stockItemDataGridView_DataError,
@@ -394,13 +394,11 @@ namespace DORDANOR
                 out this.bindingNavigatorPositionItem3, out this.bindingNavigatorSeparator9, out this.bindingNavigatorMoveNextItem3, out this.bindingNavigatorMoveLastItem3,
                 out this.bindingNavigatorSeparator10, this.bindingNavigatorFilter = Item("pw_Filter", null),
                 this.FilterAdd_ToolStripButton = Item("pw_Filter +", this.FilterAdd_ToolStripButton_Click),
-                this.stockItemSaveToolStripButton = Item("pw_ExporttoExcelFile", null),
-                this.stockItemSaveAllToolStripButton = Item("pw_Import_ExportAll", null));
+                this.stockItemSaveToolStripButton = Item("pw_ExporttoExcelFile", this.stockItemSaveToolStripButton_Click),
+                this.stockItemSaveAllToolStripButton = Item("pw_Import_ExportAll", this.stockItemSaveAllToolStripButton_Click));
             this.bindingNavigatorFilter.CheckOnClick = true;
             this.bindingNavigatorFilter.CheckedChanged += new EventHandler(this.bindingNavigatorFilter_CheckedChanged);
-            // No code clears order or spoilage from here or saves the movements: those buttons stay hidden.
-            this.FilterAdd_ToolStripButton.Visible = this.clearOrder_ToolStripButton.Visible = this.clearSpoilage_ToolStripButton.Visible
-                = this.stockItemSaveToolStripButton.Visible = this.stockItemSaveAllToolStripButton.Visible = false;
+            this.FilterAdd_ToolStripButton.Visible = false;
             this.splitContainer4 = Split(Orientation.Horizontal, 300, new Control[] { this.stockDataGridView, this.stockBindingNavigator },
                 this.stockItemDataGridView, this.stockItemBindingNavigator);
             this.splitContainer2 = Split(Orientation.Vertical, 240, new Control[] { this.sGroupDataGridView, this.sGroupBindingNavigator }, this.splitContainer4);

@@ -40,7 +40,7 @@ namespace DORDANOR.Tests
         }
 
         // Picks column, operator and value in FilterForm and presses OK, as the user does.
-        private static Action<Form> Filter(string column, string op, string value)
+        internal static Action<Form> Filter(string column, string op, string value)
         {
             return d =>
             {

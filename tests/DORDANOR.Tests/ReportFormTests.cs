@@ -293,6 +293,38 @@ namespace DORDANOR.Tests
             Assert.Equal(2, C<BindingSource>("stockBindingSource").Count);
         }
 
+        [Fact]
+        public void OrderAndSpoilageAreClearedForTheCurrentGroupOnly()
+        {
+            Open();
+            RDS.NL_DeviceAdd(null, null, 2, "Shop 2");
+            foreach (int g in new[] { 1, 2 })
+                foreach (int type in new[] { 13, 14 })
+                    RDS.FK_StockSingle(g, type, 1, 3, 2, 0);
+            C<BindingSource>("sGroupBindingSource").Position = 1;
+            foreach (string button in new[] { "clearOrder_ToolStripButton", "clearSpoilage_ToolStripButton" })
+            {
+                Assert.True(C<ToolStripItem>(button).Available);
+                Dialogs(() => Click(button), d => d.DialogResult = DialogResult.Yes);
+            }
+            Assert.Equal("1|0|0;2|-2|2", Sql("Report.mdb", "SELECT group_concat(GID || '|' || [Order] || '|' || Spoilage, ';') FROM Stock"));
+        }
+
+        // A filter and one Filter + on the movements; the export holds the rows the list shows.
+        [Fact]
+        public void MovementExportHoldsTheFilteredRows()
+        {
+            Open();
+            Import(Mac, Report);
+            C<BindingSource>("sGroupBindingSource").Position = 1;
+            Dialogs(() => C<ToolStripButton>("bindingNavigatorFilter").Checked = true, EditorTests.Filter(Program.GetLang("pw_PLU"), "=", "1"));
+            Dialogs(() => Click("FilterAdd_ToolStripButton"), EditorTests.Filter(Program.GetLang("pw_Amount"), "<", "-1.5"));
+            string xls = Path.Combine(TestApp.Dir, "moves.xls");
+            Assert.Equal(Program.GetLang("pw_OperationSuccess"), SaveAs("stockItemSaveToolStripButton", xls)[1]);
+            ISheet sheet = Sheet(xls);
+            Assert.Equal("1.Default|1|1|Apple|-2.5", sheet.SheetName + "|" + C<BindingSource>("stockItemBindingSource").Count + "|" + sheet.LastRowNum + "|" + sheet.GetRow(1).GetCell(6) + "|" + sheet.GetRow(1).GetCell(8));
+        }
+
         // Units convert into the PLU's stock unit; another kind of unit goes to the SP columns; a count sets the amount.
         [Fact]
         public void StockFollowsUnitsAndCounts()
