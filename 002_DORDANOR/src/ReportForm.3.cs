@@ -581,47 +581,29 @@ namespace DORDANOR
 
         private void clearIn_ToolStripButton_Click(object sender, EventArgs e)
         {
-            ReportDataSet.SGroupRow sGroupRow = GetCurrentSGroupRow();
-            if (sGroupRow == null)
-                return;
-
-            if (MessageBox.Show(this, String.Format(Program.GetLang("pw_Clear_0__"), "< + >"), Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
-            {
-                ApplicationException ae = RDS.FK_Stock_ClearIn(sGroupRow.GID);
-                if (ae != null)
-                {
-                    MessageBox.Show(this, Program.GetLang("pw_Databaseisinuse_") + Environment.NewLine + Environment.NewLine + ae.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Stop);
-                    return;
-                }
-            }
+            ClearStock("< + >", RDS.FK_Stock_ClearIn);
         }
 
         private void clearOrder_ToolStripButton_Click(object sender, EventArgs e)
         {
-            ReportDataSet.SGroupRow sGroupRow = GetCurrentSGroupRow();
-            if (sGroupRow == null)
-                return;
-
-            if (MessageBox.Show(this, String.Format(Program.GetLang("pw_Clear_0__"), "< " + Program.GetLang("pw_Order") + " >"), Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
-            {
-                ApplicationException ae = RDS.FK_Stock_ClearOrder(sGroupRow.GID);
-                if (ae != null)
-                {
-                    MessageBox.Show(this, Program.GetLang("pw_Databaseisinuse_") + Environment.NewLine + Environment.NewLine + ae.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Stop);
-                    return;
-                }
-            }
+            ClearStock("< " + Program.GetLang("pw_Order") + " >", RDS.FK_Stock_ClearOrder);
         }
 
         private void clearSpoilage_ToolStripButton_Click(object sender, EventArgs e)
+        {
+            ClearStock("< " + Program.GetLang("pw_Spoilage") + " >", RDS.FK_Stock_ClearSpoilage);
+        }
+
+        // Clears one column of the current group's stock after the user's Yes.
+        private void ClearStock(string what, Func<int, ApplicationException> clear)
         {
             ReportDataSet.SGroupRow sGroupRow = GetCurrentSGroupRow();
             if (sGroupRow == null)
                 return;
 
-            if (MessageBox.Show(this, String.Format(Program.GetLang("pw_Clear_0__"), "< " + Program.GetLang("pw_Spoilage") + " >"), Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+            if (MessageBox.Show(this, String.Format(Program.GetLang("pw_Clear_0__"), what), Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
-                ApplicationException ae = RDS.FK_Stock_ClearSpoilage(sGroupRow.GID);
+                ApplicationException ae = clear(sGroupRow.GID);
                 if (ae != null)
                 {
                     MessageBox.Show(this, Program.GetLang("pw_Databaseisinuse_") + Environment.NewLine + Environment.NewLine + ae.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Stop);
@@ -637,6 +619,81 @@ namespace DORDANOR
             if (!all && (stockBindingSource.Count <= 0))
                 return;
 
+            SaveXls((cmd, xlsFileName) =>
+            {
+                string sqlOutput1 = "[Stock].[PLU] AS [{0}], [rPLU].[Name] AS [{1}], [Stock].[STakingTime] AS [{2}], CDbl([Stock].[Amount]) AS [{3}], [Stock].[Unit] AS [{4}], [rUnit].[Name] AS [{5}], CDbl([Stock].[Spoilage]) AS [{6}], CDbl([Stock].[In_Amount]) AS [{7}], ";
+                string sqlOutput2;
+
+                // The grid header texts become the Excel column names. Dots are removed
+                // because Jet does not allow them in column aliases.
+                sqlOutput2 = String.Format(sqlOutput1, pLUDataGridViewTextBoxColumn2_1.HeaderText.Replace(".", ""),
+                    pLUDataGridViewComboBoxColumn2_1.HeaderText.Replace(".", ""),
+                    sTakingTimeDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
+                    amountDataGridViewTextBoxColumn2_1.HeaderText.Replace(".", ""),
+                    unitDataGridViewTextBoxColumn2_1.HeaderText.Replace(".", ""),
+                    unitDataGridViewComboBoxColumn2_1.HeaderText.Replace(".", ""),
+                    spoilageDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
+                    inAmountDataGridViewTextBoxColumn2.HeaderText.Replace(".", "")
+                    );
+
+                // The SP columns are exported only while the SP button is visible, which
+                // matches whether the current group has Sped rows. This applies to every
+                // sheet of an export of all groups.
+                if (clearSP_ToolStripButton.Visible)
+                {
+                    string sqlOutput2_sp;
+
+                    sqlOutput2_sp = "CDbl([Stock].[AmountSP]) AS [{0}], [Stock].[UnitSP] AS [{1}], [rUnitSP].[Name] AS [{2}], CDbl([Stock].[SpoilageSP]) AS [{3}], CDbl([Stock].[In_AmountSP]) AS [{4}], ";
+
+                    sqlOutput2 += String.Format(sqlOutput2_sp, amountSPDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
+                        unitSPDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
+                        unitSPDataGridViewComboBoxColumn2.HeaderText.Replace(".", ""),
+                        spoilageSPDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
+                        inAmountSPDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""));
+                }
+
+                // The numeric fields are wrapped in CDbl so Excel receives them as
+                // numbers, and IIF turns LowStock into 1 or 0.
+                string sqlOutput3 = "CDbl([Stock].[In_Money]) AS [{0}], CDbl([Stock].[SafetyStock]) AS [{1}], IIF([Stock].[LowStock], 1, 0) AS [{2}], CDbl([Stock].[Order]) AS [{3}]";
+
+                sqlOutput2 += String.Format(sqlOutput3, inMoneyDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
+                    safetyStockDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
+                    lowStockDataGridViewCheckBoxColumn2.HeaderText.Replace(".", ""),
+                    orderDataGridViewTextBoxColumn2.HeaderText.Replace(".", "")
+                    );
+
+                if (all)
+                {
+                    string sqlSelect;
+
+                    foreach (ReportDataSet.SGroupRow sGroupRow in reportDataSet.SGroup)
+                    {
+                        // Groups with GID 0 or below get no sheet. Each other group gets
+                        // its own sheet named "GID.Name", for example "2.Shop".
+                        if (sGroupRow.GID <= 0)
+                            continue;
+
+                        sqlSelect = String.Format("[Stock].[GID] = {0}", sGroupRow.GID);
+
+                        cmd.CommandText = String.Format("SELECT {0} INTO [Excel 8.0;Database={1}].[{3}] FROM ((([Stock] LEFT JOIN [rPLU] ON [Stock].[PLU] = [rPLU].[PLUID])LEFT JOIN rUnit ON [Stock].[Unit] = [rUnit].[UnitID])LEFT JOIN rUnit AS rUnitSP ON [Stock].[UnitSP] = [rUnitSP].[UnitID])WHERE {2} ORDER BY [Stock].[PLU]", sqlOutput2, xlsFileName, sqlSelect, sGroupRow.GID + "." + sGroupRow.Name);
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+                else
+                {
+                    ReportDataSet.SGroupRow sGroupRow = GetCurrentSGroupRow();
+                    string sqlSelect = String.Format("[Stock].[GID] = {0}", sGroupRow.GID);
+
+                    cmd.CommandText = String.Format("SELECT {0} INTO [Excel 8.0;Database={1}].[{3}] FROM ((([Stock] LEFT JOIN [rPLU] ON [Stock].[PLU] = [rPLU].[PLUID])LEFT JOIN rUnit ON [Stock].[Unit] = [rUnit].[UnitID])LEFT JOIN rUnit AS rUnitSP ON [Stock].[UnitSP] = [rUnitSP].[UnitID])WHERE {2} ORDER BY [Stock].[PLU]", sqlOutput2, xlsFileName, sqlSelect, sGroupRow.GID + "." + sGroupRow.Name);
+                    cmd.ExecuteNonQuery();
+                }
+            });
+        }
+
+        // Asks for the workbook and fills it through write, which gets a command on the report
+        // database's open connection and the file name.
+        private void SaveXls(Action<System.Data.OleDb.OleDbCommand, string> write)
+        {
             SaveFileDialog saveFileDialog = new SaveFileDialog();
             saveFileDialog.Title = Program.GetLang("pw_ExporttoExcelFile");
             saveFileDialog.OverwritePrompt = true;
@@ -667,72 +724,7 @@ namespace DORDANOR
                         System.Data.OleDb.OleDbCommand cmd = new System.Data.OleDb.OleDbCommand();
                         cmd.Connection = conn;
 
-                        string sqlOutput1 = "[Stock].[PLU] AS [{0}], [rPLU].[Name] AS [{1}], [Stock].[STakingTime] AS [{2}], CDbl([Stock].[Amount]) AS [{3}], [Stock].[Unit] AS [{4}], [rUnit].[Name] AS [{5}], CDbl([Stock].[Spoilage]) AS [{6}], CDbl([Stock].[In_Amount]) AS [{7}], ";
-                        string sqlOutput2;
-
-                        // The grid header texts become the Excel column names. Dots are removed
-                        // because Jet does not allow them in column aliases.
-                        sqlOutput2 = String.Format(sqlOutput1, pLUDataGridViewTextBoxColumn2_1.HeaderText.Replace(".", ""),
-                            pLUDataGridViewComboBoxColumn2_1.HeaderText.Replace(".", ""),
-                            sTakingTimeDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
-                            amountDataGridViewTextBoxColumn2_1.HeaderText.Replace(".", ""),
-                            unitDataGridViewTextBoxColumn2_1.HeaderText.Replace(".", ""),
-                            unitDataGridViewComboBoxColumn2_1.HeaderText.Replace(".", ""),
-                            spoilageDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
-                            inAmountDataGridViewTextBoxColumn2.HeaderText.Replace(".", "")
-                            );
-
-                        // The SP columns are exported only while the SP button is visible, which
-                        // matches whether the current group has Sped rows. This applies to every
-                        // sheet of an export of all groups.
-                        if (clearSP_ToolStripButton.Visible)
-                        {
-                            string sqlOutput2_sp;
-
-                            sqlOutput2_sp = "CDbl([Stock].[AmountSP]) AS [{0}], [Stock].[UnitSP] AS [{1}], [rUnitSP].[Name] AS [{2}], CDbl([Stock].[SpoilageSP]) AS [{3}], CDbl([Stock].[In_AmountSP]) AS [{4}], ";
-
-                            sqlOutput2 += String.Format(sqlOutput2_sp, amountSPDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
-                                unitSPDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
-                                unitSPDataGridViewComboBoxColumn2.HeaderText.Replace(".", ""),
-                                spoilageSPDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
-                                inAmountSPDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""));
-                        }
-
-                        // The numeric fields are wrapped in CDbl so Excel receives them as
-                        // numbers, and IIF turns LowStock into 1 or 0.
-                        string sqlOutput3 = "CDbl([Stock].[In_Money]) AS [{0}], CDbl([Stock].[SafetyStock]) AS [{1}], IIF([Stock].[LowStock], 1, 0) AS [{2}], CDbl([Stock].[Order]) AS [{3}]";
-
-                        sqlOutput2 += String.Format(sqlOutput3, inMoneyDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
-                            safetyStockDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
-                            lowStockDataGridViewCheckBoxColumn2.HeaderText.Replace(".", ""),
-                            orderDataGridViewTextBoxColumn2.HeaderText.Replace(".", "")
-                            );
-
-                        if (all)
-                        {
-                            string sqlSelect;
-
-                            foreach (ReportDataSet.SGroupRow sGroupRow in reportDataSet.SGroup)
-                            {
-                                // Groups with GID 0 or below get no sheet. Each other group gets
-                                // its own sheet named "GID.Name", for example "2.Shop".
-                                if (sGroupRow.GID <= 0)
-                                    continue;
-
-                                sqlSelect = String.Format("[Stock].[GID] = {0}", sGroupRow.GID);
-
-                                cmd.CommandText = String.Format("SELECT {0} INTO [Excel 8.0;Database={1}].[{3}] FROM ((([Stock] LEFT JOIN [rPLU] ON [Stock].[PLU] = [rPLU].[PLUID])LEFT JOIN rUnit ON [Stock].[Unit] = [rUnit].[UnitID])LEFT JOIN rUnit AS rUnitSP ON [Stock].[UnitSP] = [rUnitSP].[UnitID])WHERE {2} ORDER BY [Stock].[PLU]", sqlOutput2, xlsFileName, sqlSelect, sGroupRow.GID + "." + sGroupRow.Name);
-                                cmd.ExecuteNonQuery();
-                            }
-                        }
-                        else
-                        {
-                            ReportDataSet.SGroupRow sGroupRow = GetCurrentSGroupRow();
-                            string sqlSelect = String.Format("[Stock].[GID] = {0}", sGroupRow.GID);
-
-                            cmd.CommandText = String.Format("SELECT {0} INTO [Excel 8.0;Database={1}].[{3}] FROM ((([Stock] LEFT JOIN [rPLU] ON [Stock].[PLU] = [rPLU].[PLUID])LEFT JOIN rUnit ON [Stock].[Unit] = [rUnit].[UnitID])LEFT JOIN rUnit AS rUnitSP ON [Stock].[UnitSP] = [rUnitSP].[UnitID])WHERE {2} ORDER BY [Stock].[PLU]", sqlOutput2, xlsFileName, sqlSelect, sGroupRow.GID + "." + sGroupRow.Name);
-                            cmd.ExecuteNonQuery();
-                        }
+                        write(cmd, xlsFileName);
 
                         conn.Close();
                     }
@@ -774,77 +766,38 @@ namespace DORDANOR
             if (!all && (stockItemBindingSource.Count <= 0))
                 return;
 
-            SaveFileDialog saveFileDialog = new SaveFileDialog();
-            saveFileDialog.Title = Program.GetLang("pw_ExporttoExcelFile");
-            saveFileDialog.OverwritePrompt = true;
-            saveFileDialog.Filter = Program.GetLang("pw_ExcelFile___XLS____xls");
-
-            if (saveFileDialog.ShowDialog(this) == DialogResult.OK)
+            SaveXls((cmd, xlsFileName) =>
             {
-                string xlsFileName = saveFileDialog.FileName;
+                string sqlOutput1 = "[StockItem].[MAC] AS [{0}], [StockItem].[FID] AS [{1}], [StockItem].[SubID] AS [{2}], [rStockType].[Name] AS [{3}], [StockItem].[DateTime] AS [{4}], [StockItem].[PLU] AS [{5}], [rPLU].[Name] AS [{6}], CDbl([StockItem].[UnitPrice]) AS [{7}], CDbl([StockItem].[Amount]) AS [{8}], [rUnit].[Name] AS [{9}], CDbl([StockItem].[Price]) AS [{10}]";
+                string sqlOutput2 = String.Format(sqlOutput1, mACDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
+                    fIDDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
+                    subIDDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
+                    typeDataGridViewComboBoxColumn2.HeaderText.Replace(".", ""),
+                    dateTimeDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
+                    pLUDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
+                    pLUDataGridViewComboBoxColumn2.HeaderText.Replace(".", ""),
+                    unitPriceDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
+                    amountDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
+                    unitDataGridViewComboBoxColumn2.HeaderText.Replace(".", ""),
+                    priceDataGridViewTextBoxColumn2.HeaderText.Replace(".", "")
+                    );
 
-                try
+                string sqlSelect = "[StockItem].[GID] = ?";
+                if (StockItemSave_Filter.Length > 0)
+                    sqlSelect += " AND (" + StockItemSave_Filter + ")";
+
+                ReportDataSet.SGroupRow current = GetCurrentSGroupRow();
+                foreach (ReportDataSet.SGroupRow sGroupRow in reportDataSet.SGroup)
                 {
-                    if (File.Exists(xlsFileName))
-                        File.Delete(xlsFileName);
+                    if (all ? sGroupRow.GID <= 0 : sGroupRow != current)
+                        continue;
 
-                    Cursor.Current = Cursors.WaitCursor;
-
-                    using (System.Data.OleDb.OleDbConnection conn = new System.Data.OleDb.OleDbConnection(DORDANOR.Properties.Settings.Default.ReportConnectionString))
-                    {
-                        copyPUtable(conn);
-
-                        conn.Open();
-
-                        System.Data.OleDb.OleDbCommand cmd = new System.Data.OleDb.OleDbCommand();
-                        cmd.Connection = conn;
-
-                        string sqlOutput1 = "[StockItem].[MAC] AS [{0}], [StockItem].[FID] AS [{1}], [StockItem].[SubID] AS [{2}], [rStockType].[Name] AS [{3}], [StockItem].[DateTime] AS [{4}], [StockItem].[PLU] AS [{5}], [rPLU].[Name] AS [{6}], CDbl([StockItem].[UnitPrice]) AS [{7}], CDbl([StockItem].[Amount]) AS [{8}], [rUnit].[Name] AS [{9}], CDbl([StockItem].[Price]) AS [{10}]";
-                        string sqlOutput2 = String.Format(sqlOutput1, mACDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
-                            fIDDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
-                            subIDDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
-                            typeDataGridViewComboBoxColumn2.HeaderText.Replace(".", ""),
-                            dateTimeDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
-                            pLUDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
-                            pLUDataGridViewComboBoxColumn2.HeaderText.Replace(".", ""),
-                            unitPriceDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
-                            amountDataGridViewTextBoxColumn2.HeaderText.Replace(".", ""),
-                            unitDataGridViewComboBoxColumn2.HeaderText.Replace(".", ""),
-                            priceDataGridViewTextBoxColumn2.HeaderText.Replace(".", "")
-                            );
-
-                        string sqlSelect = "[StockItem].[GID] = ?";
-                        if (StockItemSave_Filter.Length > 0)
-                            sqlSelect += " AND (" + StockItemSave_Filter + ")";
-
-                        ReportDataSet.SGroupRow current = GetCurrentSGroupRow();
-                        foreach (ReportDataSet.SGroupRow sGroupRow in reportDataSet.SGroup)
-                        {
-                            if (all ? sGroupRow.GID <= 0 : sGroupRow != current)
-                                continue;
-
-                            cmd.Parameters.Clear();
-                            cmd.Parameters.AddWithValue("GID", sGroupRow.GID);
-                            cmd.CommandText = String.Format("SELECT {0} INTO [Excel 8.0;Database={1}].[{3}] FROM ((([StockItem] LEFT JOIN [rPLU] ON [StockItem].[PLU] = [rPLU].[PLUID])LEFT JOIN rUnit ON [StockItem].[Unit] = [rUnit].[UnitID])LEFT JOIN rStockType ON [StockItem].[Type] = [rStockType].[TypeID])WHERE {2} ORDER BY [StockItem].[KID]", sqlOutput2, xlsFileName, sqlSelect, sGroupRow.GID + "." + sGroupRow.Name);
-                            cmd.ExecuteNonQuery();
-                        }
-
-                        conn.Close();
-                    }
-
-                    MessageBox.Show(this, Program.GetLang("pw_OperationSuccess"), Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Information);
-
-                    Process.Start(xlsFileName);
+                    cmd.Parameters.Clear();
+                    cmd.Parameters.AddWithValue("GID", sGroupRow.GID);
+                    cmd.CommandText = String.Format("SELECT {0} INTO [Excel 8.0;Database={1}].[{3}] FROM ((([StockItem] LEFT JOIN [rPLU] ON [StockItem].[PLU] = [rPLU].[PLUID])LEFT JOIN rUnit ON [StockItem].[Unit] = [rUnit].[UnitID])LEFT JOIN rStockType ON [StockItem].[Type] = [rStockType].[TypeID])WHERE {2} ORDER BY [StockItem].[KID]", sqlOutput2, xlsFileName, sqlSelect, sGroupRow.GID + "." + sGroupRow.Name);
+                    cmd.ExecuteNonQuery();
                 }
-                catch (Exception ex)
-                {
-                    MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Stop);
-                }
-                finally
-                {
-                    Cursor.Current = Cursors.Default;
-                }
-            }
+            });
         }
 
         private void stockItemSaveToolStripButton_Click(object sender, EventArgs e)
