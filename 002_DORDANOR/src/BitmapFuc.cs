@@ -68,7 +68,7 @@ namespace DORDANOR
                 //Load
                 List<SinglePicture> lsp;
                 IFormatter formatter1 = new BinaryFormatter();
-                Stream streamRead1 = new FileStream(Application.StartupPath + "\\DORDANOR.SBP",
+                Stream streamRead1 = new FileStream(Application.StartupPath + "\\DORDANOR.sbp",
                     FileMode.Open, FileAccess.Read, FileShare.Read);
                 lsp = (List<SinglePicture>)formatter1.Deserialize(streamRead1);
                 streamRead1.Close();
@@ -165,7 +165,7 @@ namespace DORDANOR
             try
             {
                 IFormatter formatter1 = new BinaryFormatter();
-                Stream streamRead1 = new FileStream(Application.StartupPath + "\\DORDANOR.SBP",
+                Stream streamRead1 = new FileStream(Application.StartupPath + "\\DORDANOR.sbp",
                     FileMode.Open, FileAccess.Read, FileShare.Read);
                 lsp = (List<SinglePicture>)formatter1.Deserialize(streamRead1);
                 streamRead1.Close();
@@ -193,7 +193,7 @@ namespace DORDANOR
         public static void DataSet_Bitmap_Save(ref List<SinglePicture> lsp)
         {
             IFormatter formatter2 = new BinaryFormatter();
-            Stream streamWrite2 = new FileStream(Application.StartupPath + "\\DORDANOR.SBP",
+            Stream streamWrite2 = new FileStream(Application.StartupPath + "\\DORDANOR.sbp",
                 FileMode.Create, FileAccess.Write, FileShare.None);
             formatter2.Serialize(streamWrite2, lsp);
             streamWrite2.Close();

@@ -9,7 +9,7 @@ using System.Runtime.CompilerServices;
 namespace DORDANOR
 {
     /// <summary>
-    /// The typed DataSet over DORDANOR.mdb. Bitmap is in memory only (filled from DORDANOR.SBP);
+    /// The typed DataSet over DORDANOR.mdb. Bitmap is in memory only (filled from DORDANOR.sbp);
     /// every other table has its TableAdapter below. Label→LabelItem and FaceList→Face are
     /// enforced relations (cascade).
     /// </summary>
@@ -582,7 +582,7 @@ namespace DORDANOR
             public string Pass { get => G<string>(); set => S(value); }
         }
 
-        /// <summary>In memory only, filled from DORDANOR.SBP by BitmapFuc.</summary>
+        /// <summary>In memory only, filled from DORDANOR.sbp by BitmapFuc.</summary>
         public class BitmapDataTable : Table<BitmapRow>
         {
             public BitmapDataTable() : base("Bitmap", 1, "ID:i Name Used:i PicSize Picture:p PicString Des Occupied", b => new BitmapRow(b)) { }

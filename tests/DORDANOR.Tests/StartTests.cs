@@ -18,7 +18,7 @@ namespace DORDANOR.Tests
             return o;
         }
 
-        private static DialogResult Login(string user, string pass, Action<Form> answer = null)
+        internal static DialogResult Login(string user, string pass, Action<Form> answer = null)
         {
             using (ManagerForm f = new ManagerForm(new string[0]))
             {

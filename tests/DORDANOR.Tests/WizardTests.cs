@@ -133,9 +133,10 @@ namespace DORDANOR.Tests
         }
 
         [Fact]
-        public void PictureStepConvertsAndShowsThePicture()
+        public void PictureStepConvertsAndShowsThePictureAndItIsKeptAfterExit()
         {
             Start();
+            StartTests.Login("admin", "admin");
             using (MainForm mf = Open())
             {
                 // The converter as TM-xA's build places it.
@@ -166,8 +167,14 @@ namespace DORDANOR.Tests
                 Image shown = F<PictureBox>(w, "pt_Picture_PictureBox").Image;
                 Assert.Equal(new Size(200, 100), shown.Size);
                 Assert.True(w.ctSC.PT_Bitmap_Used);
-                Assert.True(File.Exists(Path.Combine(TestApp.Dir, "DORDANOR.SBP")));
             }
+            // Exit saves the working copies into the data file; the next login copies them back.
+            Program.SaveAlways();
+            foreach (string f in new[] { "DORDANOR.sbp", "DORDANOR.SBP" })
+                File.Delete(Path.Combine(TestApp.Dir, f));
+            StartTests.Login("admin", "admin");
+            using (MainForm mf = Open())
+                Assert.Equal("1 - pic (25mm * 12.5mm)", F<DORDANORDataSet>(Wizard(mf), "dordaNorDataSet").Bitmap.FindByID(1).Des);
         }
     }
 }
