@@ -22,9 +22,10 @@ namespace DORDANOR
         // How often the scales are asked for their logs; with gen_AskLogs_OnlyIdle also how long
         // the user must have been idle.
         private const int AskInterval = 60000;
-        // The data kinds in the order of the Hold flags (RDS.Hold_*); a digit is a custom table.
+        // The data kinds in the order of the Hold flags (RDS.Hold_*); a digit is a custom table. The
+        // last, the config wizard's text, is the 18th flag (the 17th names no kind).
         private static readonly string[] kinds = { "pw_Clear", "pw_GlobalSpec", "pw_GlobalText", "pw_Barcode", "pw_PrintFormat", "pw_PLU",
-            "pw_ShortcutKey", "pw_Dept", "pw_Class", "pw_Salesman", "pw_VIP", "1", "2", "3", "4", "pw_QCH" };
+            "pw_ShortcutKey", "pw_Dept", "pw_Class", "pw_Salesman", "pw_VIP", "1", "2", "3", "4", "pw_QCH", "pw_ConfigWizard" };
         private bool asking;
         private int lastInput = Environment.TickCount;
 
@@ -62,7 +63,7 @@ namespace DORDANOR
         public void Hold(bool[] hold)
         {
             for (int i = 0; i < kinds.Length; i++)
-                kind_CheckedListBox.SetItemChecked(i, hold[i]);
+                kind_CheckedListBox.SetItemChecked(i, hold[i == kinds.Length - 1 ? RDS.Hold_Wizard : i]);
             main_TabControl.SelectedTab = send_TabPage;
         }
 
@@ -73,7 +74,7 @@ namespace DORDANOR
         {
             bool[] hold = new bool[18];
             foreach (int i in kind_CheckedListBox.CheckedIndices)
-                hold[i] = true;
+                hold[i == kinds.Length - 1 ? RDS.Hold_Wizard : i] = true;
             MemoryStream m = new MemoryStream();
             using (StreamWriter sw = new StreamWriter(m, Program.GetEncoding()) { NewLine = "\r\n" })
                 RDS.DataSet_WriteTMS(sw, hold);

@@ -8,15 +8,16 @@ namespace DORDANOR
     partial class RDS
     {
         // Positions of the data kinds in the 18 flags of MainForm's *_Hold methods. The first asks
-        // to clear each kind on the scale before its rows (CLR), as a whole quick setup is sent.
+        // to clear each kind on the scale before its rows (CLR), as a whole quick setup is sent; the
+        // last is the config wizard's own text (Program.sWizard).
         public const int Hold_Clear = 0, Hold_Spec = 1, Hold_String = 2, Hold_Barcode = 3, Hold_Label = 4, Hold_PLU = 5,
-            Hold_Face = 6, Hold_Dept = 7, Hold_Class = 8, Hold_Salesman = 9, Hold_VIP = 10, Hold_Custom1 = 11, Hold_QCH = 15;
+            Hold_Face = 6, Hold_Dept = 7, Hold_Class = 8, Hold_Salesman = 9, Hold_VIP = 10, Hold_Custom1 = 11, Hold_QCH = 15, Hold_Wizard = 17;
 
         /// <summary>
         /// Writes the kinds that hold selects in the format DataSet_ReadTMS reads: per kind an
         /// optional CLR block, the header line, one record per row (only rows with Valid set where
         /// the table has it) and the END line. The rows come from the database, not from the
-        /// in-memory defaults.
+        /// in-memory defaults. The wizard's text follows the other kinds as the wizard built it.
         /// </summary>
         public static void DataSet_WriteTMS(StreamWriter sw, bool[] hold)
         {
@@ -109,6 +110,8 @@ namespace DORDANOR
                 qchTableAdapter.Fill(d.QCH);
                 WriteTMS_Block(sw, "QCH", clr, d.QCH, "CarNo", "Owner", "PLU", "Tare", "UnitID");
             }
+            if (hold[Hold_Wizard])
+                sw.Write(Program.sWizard);
             sw.Flush();
         }
 

@@ -33,7 +33,7 @@ namespace DORDANOR.Tests
         }
 
         // A fresh program folder with PLUs 1 and 2 and the stand-in scale answering with records; returns its IP:port.
-        string Scale(params string[] records)
+        internal string Scale(params string[] records)
         {
             TestApp.Reset();
             Sql("DORDANOR.mdb", "INSERT INTO PLU (PLUID, UnitID, Price, Cost, ClassID, Name, Valid) VALUES (1, 3, 10, 6, 1, 'Apple', 1), (2, 2, 4, 2, 1, 'Melon', 1)");
@@ -48,7 +48,7 @@ namespace DORDANOR.Tests
             return p.StandardOutput.ReadLine().Split(' ').Last();
         }
 
-        static string Sql(string db, string sql)
+        internal static string Sql(string db, string sql)
         {
             var p = Process.Start(new ProcessStartInfo("sqlite3", "\"" + Path.Combine(TestApp.Dir, db) + "\" \"" + sql + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
             string o = p.StandardOutput.ReadToEnd().Trim();
@@ -58,7 +58,7 @@ namespace DORDANOR.Tests
 
         static object F(object o, string name) { return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o); }
 
-        static void Click(NetForm f, string button)
+        internal static void Click(NetForm f, string button)
         {
             Button b = (Button)F(f, button);
             ((TabControl)F(f, "main_TabControl")).SelectedTab = (TabPage)b.Parent;
@@ -66,7 +66,7 @@ namespace DORDANOR.Tests
         }
 
         // The log lines without their time, once there are n of them or after the seconds (the window's thread keeps running meanwhile).
-        static string[] Log(NetForm f, int n, int seconds = 30)
+        internal static string[] Log(NetForm f, int n, int seconds = 30)
         {
             ListBox log = (ListBox)F(f, "log_ListBox");
             for (DateTime end = DateTime.Now.AddSeconds(seconds); log.Items.Count < n && DateTime.Now < end; Thread.Sleep(50))
@@ -74,7 +74,7 @@ namespace DORDANOR.Tests
             return log.Items.Cast<string>().Select(l => l.Substring(9)).ToArray();
         }
 
-        static string Stored()
+        internal static string Stored()
         {
             return File.ReadAllText(Directory.GetFiles(Store, "*.tms").Single());
         }

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
+using DORDANOR.Properties;
 using Xunit;
 
 namespace DORDANOR.Tests
@@ -175,6 +176,37 @@ namespace DORDANOR.Tests
             StartTests.Login("admin", "admin");
             using (MainForm mf = Open())
                 Assert.Equal("1 - pic (25mm * 12.5mm)", F<DORDANORDataSet>(Wizard(mf), "dordaNorDataSet").Bitmap.FindByID(1).Des);
+        }
+
+        [Fact]
+        public void ExportStepWritesAndSendsTheWizardsOwnBlocksAfterTheOtherKinds()
+        {
+            using (NetFormTests n = new NetFormTests())
+            {
+                Settings.Default.NetIPList = n.Scale();
+                File.Delete(Bin);
+                MainForm mf = Open();
+                WizardForm w = Wizard(mf);
+                Assert.EndsWith("Face TMSout", Walk(w, "Next_button"));
+                Assert.Contains("END\tTMS\t", Program.sWizard);
+                Action<string> export = to => typeof(WizardForm).GetMethod("export_" + to + "_PictureBox_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(w, new object[] { null, null });
+                export("ethernet");
+                NetFormTests.Click(mf.m_netForm, "send_Button");
+                NetFormTests.Log(mf.m_netForm, 1);
+                string file = Path.Combine(TestApp.Dir, "wizard.tms");
+                File.Delete(file);
+                TestApp.WithDialogs(() => export("usb"), d =>
+                {
+                    foreach (ComboBox c in TestApp.All(d).OfType<ComboBox>().Where(c => c.Visible && c.Enabled && !(c.Parent is ToolStrip)))
+                        c.Text = file;
+                    TestApp.All(d).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                });
+                foreach (string tms in new[] { NetFormTests.Stored(), File.ReadAllText(file) })
+                {
+                    Assert.Contains("END\tPLU\t", tms);
+                    Assert.EndsWith(Program.sWizard, tms);
+                }
+            }
         }
     }
 }
