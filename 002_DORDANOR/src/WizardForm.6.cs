@@ -534,6 +534,72 @@ namespace DORDANOR
             myPanel.Invalidate();
         }
 
+        /// <summary>
+        /// Saves the key layouts (a deleted layout's keys go with it), tells the other windows and
+        /// redraws.
+        /// </summary>
+        private void SaveFace()
+        {
+            faceListTableAdapter.Update(dordaNorDataSet.FaceList);
+            faceTableAdapter.Update(dordaNorDataSet.Face);
+            DataSet_Update("Face");
+            myPanel.Invalidate();
+        }
+
+        private void addButton_Click(object sender, EventArgs e)
+        {
+            using (InputForm f = new InputForm())
+            {
+                if (f.ShowDialog(this) != DialogResult.OK || f.inputTextBox.Text.Length == 0)
+                    return;
+                Program.Public_Cal_NewSCP(ref dordaNorDataSet, f.inputTextBox.Text);
+                SaveFace();
+                faceListBindingSource.Position = faceListBindingSource.Find("ScaleID", f.inputTextBox.Text);
+            }
+        }
+
+        private void delButton_Click(object sender, EventArgs e)
+        {
+            faceListBindingSource.RemoveCurrent();
+            SaveFace();
+        }
+
+        private void fontButton_Click(object sender, EventArgs e)
+        {
+            FontDialog fDialog = new FontDialog();
+            fDialog.Font = ctSC.SCP_Font;
+            if (fDialog.ShowDialog(this) == DialogResult.OK)
+            {
+                ctSC.SCP_Font = fDialog.Font;
+                myPanel.Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// Puts the PLUs on the keys of the chosen layout in PLU order, page by page; the keys
+        /// after the last PLU get none.
+        /// </summary>
+        private void autoButton_Click(object sender, EventArgs e)
+        {
+            DataRow[] p = dordaNorDataSet.PLU.Select("", "PLUID");
+            SetKeys(i => i < p.Length ? (int)p[i]["PLUID"] : 0);
+        }
+
+        private void clearButton_Click(object sender, EventArgs e)
+        {
+            SetKeys(i => 0);
+        }
+
+        // Sets the keys of the chosen layout, in page and key order, to the PLUs plu gives and saves.
+        private void SetKeys(Func<int, int> plu)
+        {
+            DORDANORDataSet.FaceRow[] keys = ((DataRowView)faceListBindingSource.Current).Row.GetChildRows("FK_FaceList_Face")
+                .Cast<DORDANORDataSet.FaceRow>().OrderBy(f => f.PageID).ThenBy(f => f.KeyID).ToArray();
+            for (int i = 0; i < keys.Length; i++)
+                keys[i].PLUID = plu(i);
+            SaveFace();
+        }
+
         private void myPanel_Paint(object sender, PaintEventArgs e)
         {
             using (Bitmap b = DrawFace_bmp())

@@ -2044,8 +2044,10 @@ namespace DORDANOR
             this.faceListComboBox.Size = new System.Drawing.Size(160, 20);
             this.addButton.Location = new System.Drawing.Point(234, 3);
             this.addButton.Size = new System.Drawing.Size(90, 23);
+            this.addButton.Click += new System.EventHandler(this.addButton_Click);
             this.delButton.Location = new System.Drawing.Point(328, 3);
             this.delButton.Size = new System.Drawing.Size(90, 23);
+            this.delButton.Click += new System.EventHandler(this.delButton_Click);
             this.Group_Label.AutoSize = true;
             this.Group_Label.Location = new System.Drawing.Point(422, 3);
             this.layoutLabel.AutoSize = true;
@@ -2066,10 +2068,13 @@ namespace DORDANOR
             this.idCheckBox.CheckedChanged += new System.EventHandler(this.idCheckBox_CheckedChanged);
             this.fontButton.Location = new System.Drawing.Point(6, 56);
             this.fontButton.Size = new System.Drawing.Size(110, 23);
+            this.fontButton.Click += new System.EventHandler(this.fontButton_Click);
             this.autoButton.Location = new System.Drawing.Point(120, 56);
             this.autoButton.Size = new System.Drawing.Size(110, 23);
+            this.autoButton.Click += new System.EventHandler(this.autoButton_Click);
             this.clearButton.Location = new System.Drawing.Point(234, 56);
             this.clearButton.Size = new System.Drawing.Size(110, 23);
+            this.clearButton.Click += new System.EventHandler(this.clearButton_Click);
             this.saveButton.Location = new System.Drawing.Point(348, 56);
             this.saveButton.Size = new System.Drawing.Size(110, 23);
             this.saveButton.Click += new System.EventHandler(this.saveButton_Click);

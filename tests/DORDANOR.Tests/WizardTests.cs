@@ -208,5 +208,50 @@ namespace DORDANOR.Tests
                 }
             }
         }
+
+        [Fact]
+        public void KeyLayoutIsAddedFilledClearedAndDeletedAndItsFontChangesTheDrawing()
+        {
+            Start();
+            NetFormTests.Sql("DORDANOR.mdb", "INSERT INTO PLU (PLUID, UnitID, Price, ClassID, Name, Valid) VALUES (7, 3, 1, 1, 'Melon', 1), (3, 3, 1, 1, 'Apple', 1)");
+            using (MainForm mf = Open())
+            {
+                WizardForm w = Wizard(mf);
+                TestApp.WithDialogs(() => F<Button>(w, "addButton").PerformClick(), d =>
+                {
+                    ((InputForm)d).inputTextBox.Text = "Shop";
+                    d.DialogResult = DialogResult.OK;
+                });
+                Assert.Equal("Shop", F<ComboBox>(w, "faceListComboBox").Text);
+                Func<string> keys = () => NetFormTests.Sql("DORDANOR.mdb", "SELECT group_concat(PLUID) FROM (SELECT PLUID FROM Face WHERE ScaleID = 'Shop' ORDER BY PageID, KeyID LIMIT 3)");
+                F<Button>(w, "autoButton").PerformClick();
+                Assert.Equal("3,7,0", keys());
+
+                Func<byte[]> drawing = () =>
+                {
+                    using (Bitmap b = new Bitmap(800, 400))
+                    using (MemoryStream m = new MemoryStream())
+                    {
+                        F<Control>(w, "myPanel").DrawToBitmap(b, new Rectangle(0, 0, 800, 400));
+                        b.Save(m, System.Drawing.Imaging.ImageFormat.Png);
+                        return m.ToArray();
+                    }
+                };
+                byte[] before = drawing();
+                TestApp.WithDialogs(() => F<Button>(w, "fontButton").PerformClick(), d =>
+                {
+                    TestApp.All(d).OfType<ListBox>().First().SelectedItem = "20";
+                    TestApp.All(d).OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                });
+                Assert.Equal(20, w.ctSC.SCP_Font.Size);
+                Assert.NotEqual(before, drawing());
+
+                F<Button>(w, "clearButton").PerformClick();
+                Assert.Equal("0,0,0", keys());
+                F<Button>(w, "delButton").PerformClick();
+                Assert.Equal("Default|0", NetFormTests.Sql("DORDANOR.mdb", "SELECT group_concat(ScaleID) || '|' || (SELECT COUNT(*) FROM Face WHERE ScaleID = 'Shop') FROM FaceList"));
+                Assert.False(F<Button>(w, "delButton").Enabled);
+            }
+        }
     }
 }
