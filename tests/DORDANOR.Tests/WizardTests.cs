@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
+using DORDANOR.Properties;
 using Xunit;
 
 namespace DORDANOR.Tests
@@ -133,9 +134,10 @@ namespace DORDANOR.Tests
         }
 
         [Fact]
-        public void PictureStepConvertsAndShowsThePicture()
+        public void PictureStepConvertsAndShowsThePictureAndItIsKeptAfterExit()
         {
             Start();
+            StartTests.Login("admin", "admin");
             using (MainForm mf = Open())
             {
                 // The converter as TM-xA's build places it.
@@ -166,7 +168,89 @@ namespace DORDANOR.Tests
                 Image shown = F<PictureBox>(w, "pt_Picture_PictureBox").Image;
                 Assert.Equal(new Size(200, 100), shown.Size);
                 Assert.True(w.ctSC.PT_Bitmap_Used);
-                Assert.True(File.Exists(Path.Combine(TestApp.Dir, "DORDANOR.SBP")));
+            }
+            // Exit saves the working copies into the data file; the next login copies them back.
+            Program.SaveAlways();
+            foreach (string f in new[] { "DORDANOR.sbp", "DORDANOR.SBP" })
+                File.Delete(Path.Combine(TestApp.Dir, f));
+            StartTests.Login("admin", "admin");
+            using (MainForm mf = Open())
+                Assert.Equal("1 - pic (25mm * 12.5mm)", F<DORDANORDataSet>(Wizard(mf), "dordaNorDataSet").Bitmap.FindByID(1).Des);
+        }
+
+        [Fact]
+        public void ExportStepWritesAndSendsTheWizardsOwnBlocksAfterTheOtherKinds()
+        {
+            using (NetFormTests n = new NetFormTests())
+            {
+                Settings.Default.NetIPList = n.Scale();
+                File.Delete(Bin);
+                MainForm mf = Open();
+                WizardForm w = Wizard(mf);
+                Assert.EndsWith("Face TMSout", Walk(w, "Next_button"));
+                Assert.Contains("END\tTMS\t", Program.sWizard);
+                Action<string> export = to => typeof(WizardForm).GetMethod("export_" + to + "_PictureBox_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(w, new object[] { null, null });
+                export("ethernet");
+                NetFormTests.Click(mf.m_netForm, "send_Button");
+                NetFormTests.Log(mf.m_netForm, 1);
+                string file = Path.Combine(TestApp.Dir, "wizard.tms");
+                File.Delete(file);
+                TestApp.WithDialogs(() => export("usb"), d =>
+                {
+                    foreach (ComboBox c in TestApp.All(d).OfType<ComboBox>().Where(c => c.Visible && c.Enabled && !(c.Parent is ToolStrip)))
+                        c.Text = file;
+                    TestApp.All(d).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                });
+                foreach (string tms in new[] { NetFormTests.Stored(), File.ReadAllText(file) })
+                {
+                    Assert.Contains("END\tPLU\t", tms);
+                    Assert.EndsWith(Program.sWizard, tms);
+                }
+            }
+        }
+
+        [Fact]
+        public void KeyLayoutIsAddedFilledClearedAndDeletedAndItsFontChangesTheDrawing()
+        {
+            Start();
+            NetFormTests.Sql("DORDANOR.mdb", "INSERT INTO PLU (PLUID, UnitID, Price, ClassID, Name, Valid) VALUES (7, 3, 1, 1, 'Melon', 1), (3, 3, 1, 1, 'Apple', 1)");
+            using (MainForm mf = Open())
+            {
+                WizardForm w = Wizard(mf);
+                TestApp.WithDialogs(() => F<Button>(w, "addButton").PerformClick(), d =>
+                {
+                    ((InputForm)d).inputTextBox.Text = "Shop";
+                    d.DialogResult = DialogResult.OK;
+                });
+                Assert.Equal("Shop", F<ComboBox>(w, "faceListComboBox").Text);
+                Func<string> keys = () => NetFormTests.Sql("DORDANOR.mdb", "SELECT group_concat(PLUID) FROM (SELECT PLUID FROM Face WHERE ScaleID = 'Shop' ORDER BY PageID, KeyID LIMIT 3)");
+                F<Button>(w, "autoButton").PerformClick();
+                Assert.Equal("3,7,0", keys());
+
+                Func<byte[]> drawing = () =>
+                {
+                    using (Bitmap b = new Bitmap(800, 400))
+                    using (MemoryStream m = new MemoryStream())
+                    {
+                        F<Control>(w, "myPanel").DrawToBitmap(b, new Rectangle(0, 0, 800, 400));
+                        b.Save(m, System.Drawing.Imaging.ImageFormat.Png);
+                        return m.ToArray();
+                    }
+                };
+                byte[] before = drawing();
+                TestApp.WithDialogs(() => F<Button>(w, "fontButton").PerformClick(), d =>
+                {
+                    TestApp.All(d).OfType<ListBox>().First().SelectedItem = "20";
+                    TestApp.All(d).OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                });
+                Assert.Equal(20, w.ctSC.SCP_Font.Size);
+                Assert.NotEqual(before, drawing());
+
+                F<Button>(w, "clearButton").PerformClick();
+                Assert.Equal("0,0,0", keys());
+                F<Button>(w, "delButton").PerformClick();
+                Assert.Equal("Default|0", NetFormTests.Sql("DORDANOR.mdb", "SELECT group_concat(ScaleID) || '|' || (SELECT COUNT(*) FROM Face WHERE ScaleID = 'Shop') FROM FaceList"));
+                Assert.False(F<Button>(w, "delButton").Enabled);
             }
         }
     }
