@@ -1762,6 +1762,7 @@ namespace DORDANOR
                 switch (pType)
                 {
                     case (int)Type_All.Sale:
+                    case (int)Type_All.Inbound:
                     case (int)Type_All.Outbound:
                     case (int)Type_All.Stocktaking:
                     case (int)Type_All.Deleted:

@@ -275,22 +275,29 @@ namespace DORDANOR.Tests
             Assert.Equal("3|Group|Default|25", sheet.LastRowNum + "|" + sheet.GetRow(0).GetCell(1) + "|" + sheet.GetRow(1).GetCell(1) + "|" + sheet.GetRow(1).GetCell(15));
         }
 
-        // The group holds uploaded kg stock with no second unit (UnitSP 0).
+        // The group holds uploaded kg stock with no second unit (UnitSP 0); an Inbound of 5 at 3.00 adds to it, another group's row stays.
         [Fact]
         public void StockItemFormBooksOneEntry()
         {
             Open();
             Import(Mac, Report);
+            RDS.NL_DeviceAdd(null, null, 2, "Shop 2");
+            RDS.FK_StockSingle(2, 12, 1, 3, 2, 0);
+            const string stock = "SELECT group_concat(GID || '|' || Amount || '|' || In_Amount || '|' || In_Money, ';') FROM (SELECT * FROM Stock WHERE PLU=1 ORDER BY GID)";
+            Assert.Equal("1|-3.5|-3.5|35;2|2|0|0", Sql("Report.mdb", stock));
             C<BindingSource>("sGroupBindingSource").Position = 1;
             Dialogs(() => Click("editStock_ToolStripButton"), d =>
             {
                 Find<ComboBox>(d, "PLU_ComboBox").SelectedValue = 1;
-                Find<ComboBox>(d, "Type_ComboBox").SelectedValue = 12;
-                Find<TextBox>(d, "Amount_TextBox").Text = "8";
+                Find<ComboBox>(d, "Type_ComboBox").SelectedValue = 10;
+                Find<TextBox>(d, "Amount_TextBox").Text = "5";
+                Find<TextBox>(d, "UnitPrice_TextBox").Text = "3.00";
                 Find<Button>(d, "okButton").PerformClick();
             });
-            Assert.Equal("1|1|3|8", Sql("Report.mdb", "SELECT GID || '|' || PLU || '|' || Unit || '|' || Amount FROM Stock WHERE PLU=1"));
+            Assert.Equal("1|1.5|1.5|50;2|2|0|0", Sql("Report.mdb", stock));
+            Assert.Equal("1|10|3|5|15", Sql("Report.mdb", "SELECT GID || '|' || Type || '|' || Unit || '|' || Amount || '|' || Price FROM StockItem WHERE Type=10"));
             Assert.Equal(2, C<BindingSource>("stockBindingSource").Count);
+            Assert.Contains(C<BindingSource>("stockItemBindingSource").Cast<System.Data.DataRowView>(), r => r["Type"].Equals(10));
         }
 
         [Fact]
