@@ -350,7 +350,9 @@ namespace DORDANOR
             {
                 if (lsp[ii].ID != i)
                 {
-                    ctData.Bitmap.FindByID(lsp[ii].ID).ID = i;
+                    DORDANORDataSet.BitmapRow dr = ctData.Bitmap.FindByID(lsp[ii].ID);
+                    dr.ID = i;
+                    DataSet_Bitmap_RowCheck(ref dr);
                     lsp[ii].ID = i;
                     b = true;
                 }
