@@ -51,6 +51,8 @@ namespace DORDANOR
 
                 // This restores by position, not by DeptID, so it relies on the refilled list
                 // keeping the same order.
+                if (i >= deptIDComboBox.Items.Count)
+                    i = -1;
                 deptIDComboBox.SelectedIndex = i;
 
                 NoCTRowChanged = false;
