@@ -85,7 +85,8 @@ namespace DORDANOR
         #region Adding Functions
         private void Delete_Button_Click(object sender, EventArgs e)
         {
-            BoxPcs_DataGridView.Rows.Remove(BoxPcs_DataGridView.CurrentRow);
+            if (BoxPcs_DataGridView.CurrentRow != null && !BoxPcs_DataGridView.CurrentRow.IsNewRow)
+                BoxPcs_DataGridView.Rows.Remove(BoxPcs_DataGridView.CurrentRow);
         }
 
         private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
