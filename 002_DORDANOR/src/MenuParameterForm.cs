@@ -496,6 +496,7 @@ namespace DORDANOR
 				this.Payment1_TextBox.Enabled = false;
 			} else {
 				this.Payment1_TextBox.Text = Settings.Default.Text_Payment1;
+				this.Payment1_CheckBox.Checked = true;
 				this.Payment1_TextBox.Enabled = true;
 			}
 
@@ -505,6 +506,7 @@ namespace DORDANOR
 				this.Payment2_TextBox.Enabled = false;
 			} else {
 				this.Payment2_TextBox.Text = Settings.Default.Text_Payment2;
+				this.Payment2_CheckBox.Checked = true;
 				this.Payment2_TextBox.Enabled = true;
 			}
 
@@ -514,6 +516,7 @@ namespace DORDANOR
 				this.Payment3_TextBox.Enabled = false;
 			} else {
 				this.Payment3_TextBox.Text = Settings.Default.Text_Payment3;
+				this.Payment3_CheckBox.Checked = true;
 				this.Payment3_TextBox.Enabled = true;
 			}
 
@@ -600,11 +603,14 @@ namespace DORDANOR
 			    Settings.Default.Enable_PLU_TimePT = this.PLU_TimePT_CheckBox.Checked;
 			    Settings.Default.Enable_PLU_TimeUD = this.PLU_TimeUD_CheckBox.Checked;
 
-				// When a payment box is unchecked, the stored name is left untouched rather than
-				// cleared. The text is trimmed, so a name of only spaces is saved as empty.
+				// When a payment box is unchecked, the stored name is cleared, which load reads as
+				// disabled. The text is trimmed, so a name of only spaces is saved as empty.
 				if (this.Payment1_CheckBox.Checked) Settings.Default.Text_Payment1 = this.Payment1_TextBox.Text.Trim();
+				else Settings.Default.Text_Payment1 = "";
 				if (this.Payment2_CheckBox.Checked) Settings.Default.Text_Payment2 = this.Payment2_TextBox.Text.Trim();
+				else Settings.Default.Text_Payment2 = "";
 				if (this.Payment3_CheckBox.Checked) Settings.Default.Text_Payment3 = this.Payment3_TextBox.Text.Trim();
+				else Settings.Default.Text_Payment3 = "";
 			}
 			Settings.Default.gen_MultiStock = this.multiStock_CheckBox.Checked;
             Settings.Default.gen_DockingEthernet = this.dockingEthernet_CheckBox.Checked;

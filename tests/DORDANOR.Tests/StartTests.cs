@@ -96,15 +96,28 @@ namespace DORDANOR.Tests
         {
             TestApp.Reset();
             bool before = Settings.Default.gen_AlwaysTray;
+            Settings.Default.Text_Payment1 = "Card";
             using (MenuParameterForm f = new MenuParameterForm())
             {
                 f.Show();
                 CheckBox tray = (CheckBox)f.Controls.Find("AlwaysTray_CheckBox", true)[0];
                 tray.Checked = !before;
+                // A stored payment name opens ticked, so editing it saves the new name.
+                TestApp.Field<TextBox>(f, "Payment1_TextBox").Text = "Visa";
                 TestApp.WithDialogs(() => ((Button)f.Controls.Find("okButton", true)[0]).PerformClick(), d => d.Close());
             }
             Settings.Default.Reload();
             Assert.Equal(!before, Settings.Default.gen_AlwaysTray);
+            Assert.Equal("Visa", Settings.Default.Text_Payment1);
+
+            // Unticking the payment drops the name, so the language's own name shows again.
+            using (MenuParameterForm f = new MenuParameterForm())
+            {
+                f.Show();
+                TestApp.Field<CheckBox>(f, "Payment1_CheckBox").Checked = false;
+                TestApp.WithDialogs(() => ((Button)f.Controls.Find("okButton", true)[0]).PerformClick(), d => d.Close());
+            }
+            Assert.Equal(Program.GetLang("pw_Payment1"), Program.GetLang_Plus("pw_Payment1"));
         }
 
         [Fact]
