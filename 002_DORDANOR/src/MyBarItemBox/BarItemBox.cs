@@ -90,7 +90,10 @@ namespace MyBarItemBox
         
 			}
 
-			this.C3_ComboBox.SelectedIndex = ctIndex;
+			if (ctIndex < this.C3_ComboBox.Items.Count)
+			{
+				this.C3_ComboBox.SelectedIndex = ctIndex;
+			}
 		}
 
         private void C2_ComboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -330,7 +333,7 @@ namespace MyBarItemBox
 				}
 				catch (Exception)
 				{
-					Sin = Sin.Substring(4);
+					Sin = Sin.Substring(Math.Min(4, Sin.Length));
 					return true;
 				}
 
