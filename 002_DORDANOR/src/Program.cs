@@ -1060,6 +1060,13 @@ namespace DORDANOR
                         // searched for one whose title holds the program title and version.
                         if (BeActivated == IntPtr.Zero)
                         {
+                            try
+                            {
+                                ForLang.Lang.ReadXml(Application.StartupPath + "\\Lang.xml");
+                            }
+                            catch
+                            {   }
+
                             // walk the top-level windows via GetTopWindow/GetWindow to find the other instance's main window
                             IntPtr MainWindow = Program.GetTopWindow(IntPtr.Zero);
                             while (MainWindow != IntPtr.Zero)
@@ -1364,7 +1371,8 @@ namespace DORDANOR
                                   MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                 {
                     File.Copy(fileRName0, fileRName, true);
-                    File.Copy(fileBName0, fileBName, true);
+                    if (File.Exists(fileBName0))
+                        File.Copy(fileBName0, fileBName, true);
                 }
             }
         }
