@@ -475,10 +475,12 @@ namespace DORDANOR
                     }
                 }
             }
-            // This section writes values but does not set Valid or raise any of the out flags.
+            // This section writes values, sets Valid and raises EnSpec like the sections above.
             // Each out flag tells the caller which kind of data was written.
             if (T8_checkBox.Checked)
             {
+                EnSpec = true;
+                dordaNorDataSet.Spec.FindBySpecID(135).Valid = dordaNorDataSet.Spec.FindBySpecID(280).Valid = true;
                 dordaNorDataSet.Spec.FindBySpecID(135).Value = SaveSetting_RadioButton(new RadioButton[] { P8_SalesMode_0_RadioButton, P8_SalesMode_1_RadioButton, P8_SalesMode_2_RadioButton, P8_SalesMode_3_RadioButton, P8_SalesMode_4_RadioButton, P8_SalesMode_5_RadioButton });
                 dordaNorDataSet.Spec.FindBySpecID(280).Value = P8_Sales_Auth_CheckBox.Checked ? 1 : 0;
             }

@@ -120,7 +120,7 @@ namespace DORDANOR.Tests
             TestApp.Reset();
             Open();
             Check("P3_Idleinfo_Source3_radioButton");
-            string[] kinds = { "Spec,Barcode", "Spec,String", "Spec,String", "Spec", "Spec", "Spec,Label", "PLU", "" };
+            string[] kinds = { "Spec,Barcode", "Spec,String", "Spec,String", "Spec", "Spec", "Spec,Label", "PLU", "Spec" };
             for (int t = 1; t <= 8; t++)
             {
                 for (int i = 1; i <= 8; i++)
