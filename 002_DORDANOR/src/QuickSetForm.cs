@@ -357,6 +357,11 @@ namespace DORDANOR {
                 T1_checkBox.Checked = false;
                 return;
             }
+            t = Barcode.TChar;
+            for (int i = 0; i < 4; i++) {
+                barItemBox.StringIn(ref t);
+                n1[i] = barItemBox.GetN1();
+            }
             // Field code 12 in P3 or P4 means the count is in pieces; any other code falls back to
             // weight.
             if (n1[2] == 12 || n1[3] == 12) {   //P3或P4:Pcs.

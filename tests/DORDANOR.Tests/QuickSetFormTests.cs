@@ -67,6 +67,7 @@ namespace DORDANOR.Tests
 
             Check("T1_checkBox");
             Check("P1_Type26451_radioButton");
+            Check("P1_P3_4TotalPcs_radioButton");
             Check("T2_checkBox");
             Check("P2_PrintUnit_Money_checkbox", false);
             C<TextBox>("P2_Prefix_textBox").Text = "$";
@@ -83,7 +84,7 @@ namespace DORDANOR.Tests
 
             DORDANORDataSet db = Saved();
             Assert.Equal("B200E600L400J500A000A000", db.Barcode.FindByBarID(18).TChar);
-            Assert.Equal("B800A000L400N500A000A000", db.Barcode.FindByBarID(19).TChar);
+            Assert.Equal("B800A000L400M500A000A000", db.Barcode.FindByBarID(19).TChar);
             Assert.True(db.Spec.FindBySpecID(1).Valid && db.Spec.FindBySpecID(187).Valid && db.Spec.FindBySpecID(21).Valid);
             Assert.Equal(0, db.Spec.FindBySpecID(187).Value);
             Assert.Equal(0, db.Spec.FindBySpecID(21).Value);
@@ -95,7 +96,8 @@ namespace DORDANOR.Tests
             Open();
             Assert.True(On("T1_checkBox") && On("T2_checkBox") && On("T6_checkBox") && C<Panel>("P1_panel").Visible);
             Assert.False(On("T3_checkBox"));
-            Assert.True(On("P1_Type26451_radioButton") && On("P6_PlainPapper_radio") && !On("P2_PrintUnit_Money_checkbox"));
+            // Pieces or weight is read back from the sum barcode row.
+            Assert.True(On("P1_Type26451_radioButton") && On("P1_P3_4TotalPcs_radioButton") && On("P6_PlainPapper_radio") && !On("P2_PrintUnit_Money_checkbox"));
             // Reload drops what was not saved.
             Check("P6_GapPapper_radio");
             C<Button>("P0_Reload_button").PerformClick();
