@@ -219,7 +219,7 @@ namespace DORDANOR {
 			// Shared by the Load path and the radio event. It shows the grid and navigator or the
 			// function combo according to which radio button is checked.
 			pLUBindingNavigator.Visible = pLUDataGridView.Visible = PLU_RadioButton.Checked;
-			Fuction_ComboBox.Visible = Function_RadioButton.Checked;
+			Fuction_ComboBox.Visible = Function_RadioButton.Checked && !(Program.LangSocket.Contains("Drarorio") && (Program.right != Program.Right.SuperAdmin));
 		}
 
 //-----------------------------------------------------------------------
