@@ -15,6 +15,7 @@ namespace DORDANOR
             try {
                 //讀取執行初始目錄下之Wizard.BIN檔案
                 System.Runtime.Serialization.IFormatter namespaces = new BinaryFormatter();
+                namespaces.Binder = new WizardBinder();
                 using (Stream xnsp = new FileStream(Application.StartupPath + "\\Wizard.BIN", FileMode.Open, FileAccess.Read, FileShare.Read)) {
                     intxML = (SaveConfig)namespaces.Deserialize(xnsp);
                 }
@@ -484,6 +485,28 @@ namespace DORDANOR
                 P3_Accedinfo_Source2_radioButton);
 
             ctSC = intxML;
+        }
+        private sealed class WizardBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName) {
+                Type t = Type.GetType(typeName + ", " + assemblyName, false);
+                if (t == null || !IsAllowed(t)) {
+                    throw new System.Runtime.Serialization.SerializationException();
+                }
+                return t;
+            }
+            private static bool IsAllowed(Type t) {
+                if (t.IsArray) { return IsAllowed(t.GetElementType()); }
+                if (t.IsGenericType) {
+                    Type g = t.GetGenericTypeDefinition();
+                    if (g != typeof(System.Collections.Generic.List<>) && g != typeof(Nullable<>)) { return false; }
+                    foreach (Type a in t.GetGenericArguments()) { if (!IsAllowed(a)) { return false; } }
+                    return true;
+                }
+                if (t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime) || t == typeof(TimeSpan)) { return true; }
+                if (typeof(Delegate).IsAssignableFrom(t) || typeof(System.Data.DataSet).IsAssignableFrom(t) || typeof(System.Data.DataTable).IsAssignableFrom(t)) { return false; }
+                return t.Assembly == typeof(SaveConfig).Assembly || t.Assembly == typeof(System.Drawing.Font).Assembly;
+            }
         }
         private int Barcode_CR_Type_GetInt() {
             if (P1_Type2551_radioButton.Checked) { return 25501; } else if (P1_Type2641_radioButton.Checked) { return 26401; }
