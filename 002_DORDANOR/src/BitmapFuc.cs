@@ -68,6 +68,7 @@ namespace DORDANOR
                 //Load
                 List<SinglePicture> lsp;
                 IFormatter formatter1 = new BinaryFormatter();
+                formatter1.Binder = new WizardForm.WizardBinder();
                 Stream streamRead1 = new FileStream(Application.StartupPath + "\\DORDANOR.sbp",
                     FileMode.Open, FileAccess.Read, FileShare.Read);
                 lsp = (List<SinglePicture>)formatter1.Deserialize(streamRead1);
@@ -165,6 +166,7 @@ namespace DORDANOR
             try
             {
                 IFormatter formatter1 = new BinaryFormatter();
+                formatter1.Binder = new WizardForm.WizardBinder();
                 Stream streamRead1 = new FileStream(Application.StartupPath + "\\DORDANOR.sbp",
                     FileMode.Open, FileAccess.Read, FileShare.Read);
                 lsp = (List<SinglePicture>)formatter1.Deserialize(streamRead1);

@@ -486,7 +486,7 @@ namespace DORDANOR
 
             ctSC = intxML;
         }
-        private sealed class WizardBinder : System.Runtime.Serialization.SerializationBinder
+        internal sealed class WizardBinder : System.Runtime.Serialization.SerializationBinder
         {
             public override Type BindToType(string assemblyName, string typeName) {
                 Type t = Type.GetType(typeName + ", " + assemblyName, false);
