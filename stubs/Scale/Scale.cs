@@ -1,4 +1,4 @@
-// Stand-in for a label/price scale on a serial port or on the network: answers the UPL line protocol (ReportForm.3.cs) from a file of sales records and holds the TMS streams it is sent.
+// Stand-in for a label/price scale on a serial port or on the network: answers the UPL line protocol (ReportForm.UploadAndStock.cs) from a file of sales records and holds the TMS streams it is sent.
 using System;
 using System.Collections.Generic;
 using System.IO;
