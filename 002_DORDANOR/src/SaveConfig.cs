@@ -5,7 +5,7 @@ namespace DORDANOR
 {
     /// <summary>
     /// The configuration wizard's answers, kept in Wizard.BIN (BinaryFormatter). WizardForm's
-    /// XMLDeserialize fills the defaults when the file is missing or does not match.
+    /// DeserializeConfig fills the defaults when the file is missing or does not match.
     /// </summary>
     [Serializable]
     public class SaveConfig

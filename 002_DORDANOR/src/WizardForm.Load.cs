@@ -610,10 +610,10 @@ namespace DORDANOR
 
             BitmapFuc.DataSet_Bitmap_Load(ref pt_LSP);
 
-            // XMLDeserialize must run before the global text boxes are built, because those boxes
+            // DeserializeConfig must run before the global text boxes are built, because those boxes
             // read ctSC.PT_GlobalText. pt_Info_Panel is then cleared so it holds only the panels
             // created below.
-            XMLDeserialize();
+            DeserializeConfig();
             pt_Info_Panel.Clear();
             pt_InfoTextSample_Panel.Visible = false;
 

@@ -112,7 +112,7 @@ namespace DORDANOR
         }
 
         /// <summary>
-        /// Writes Wizard.BIN, the wizard's TMS text and barcode rows (XMLSerialize) and the rows
+        /// Writes Wizard.BIN, the wizard's TMS text and barcode rows (SerializeConfig) and the rows
         /// edited on the steps, and tells the other windows.
         /// </summary>
         private void SaveWizard()
@@ -122,7 +122,7 @@ namespace DORDANOR
             labelItemBindingSource.EndEdit();
             pluBindingSource.EndEdit();
             faceListBindingSource.EndEdit();
-            XMLSerialize();
+            SerializeConfig();
             if (ctSC.Barcode_ED)
                 DataSet_Update("Barcode");
             if (dordaNorDataSet.Label.GetChanges() != null || dordaNorDataSet.LabelItem.GetChanges() != null)

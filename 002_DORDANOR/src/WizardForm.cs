@@ -344,7 +344,7 @@ namespace DORDANOR
             return new String(ct);
         }
 
-        public void XMLSerialize()
+        public void SerializeConfig()
         {
             StringWriter tmsout = new StringWriter();
 
@@ -679,7 +679,7 @@ namespace DORDANOR
         private void reset_Button_Click(object sender, EventArgs e)
         {
             File.Delete(Application.StartupPath + @"\Wizard.BIN");
-            XMLDeserialize();
+            DeserializeConfig();
         }
     }
 }
