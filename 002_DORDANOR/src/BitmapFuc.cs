@@ -146,7 +146,7 @@ namespace DORDANOR
             ctData.Bitmap.Clear();
             foreach (SinglePicture SP in lsp)
             {
-                DORDANORDataSet.BitmapRow Row = (DORDANORDataSet.BitmapRow)ctData.Bitmap.NewBitmapRow();
+                DORDANORDataSet.BitmapRow Row = ctData.Bitmap.NewBitmapRow();
                 Row.ID = SP.ID;
                 Row.Name = SP.Name;
                 Row.Used = SP.Used;

@@ -95,9 +95,7 @@ namespace DORDANOR
             if(Program.right != 0) {
                 String name = Application.StartupPath + "\\binary\\" + ID.ToString() + ".bin";
                 FileStream stream = new FileStream(name, FileMode.Create);
-                byte[] b, t = new byte[96];
-
-                b = t;
+                byte[] b = new byte[96];
 
                 // ID (4 bytes), width (2 bytes) and height (2 bytes) are written low byte first.
                 // The rest of the 96-byte header stays zero, and the packed rows follow it.
