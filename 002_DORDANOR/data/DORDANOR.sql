@@ -45,5 +45,5 @@ CREATE TABLE Salesman (SalesmanID INT PRIMARY KEY, Name TEXT, [Password] TEXT, D
 CREATE TABLE VIP (BAR TEXT PRIMARY KEY, PH TEXT, Point CURRENCY, Discount INT);
 CREATE TABLE QCH (CarNo TEXT PRIMARY KEY, Owner TEXT, PLU INT, Tare CURRENCY, UnitID INT);
 CREATE TABLE [Password] (ID INT PRIMARY KEY, Pass TEXT);
--- 0 admin, 1 user (lower case, as PasswordForm stores them), -1 the database version (Program.VALIDCHECK_Database).
+-- 0 admin, 1 user (plain lower case, which the login accepts; PasswordForm stores a changed one hashed), -1 the database version (Program.VALIDCHECK_Database).
 INSERT INTO [Password] VALUES (0, 'admin'), (1, 'user'), (-1, '11');

@@ -302,6 +302,10 @@ namespace DORDANOR
 
             String adminPassword;
             String userPassword;
+            // The master accounts' passwords come from the program's settings; an empty one turns
+            // that account off.
+            String masterPassword = Settings.Default.superAdminPassword == "" ? null : Settings.Default.superAdminPassword;
+            String partnerPassword = Settings.Default.partnerAdminPassword == "" ? null : Settings.Default.partnerAdminPassword;
             using (DORDANORDataSetTableAdapters.PasswordTableAdapter adapter = new DORDANORDataSetTableAdapters.PasswordTableAdapter())
             {
                 try
@@ -314,7 +318,7 @@ namespace DORDANOR
                 }
                 catch (Exception)
                 {
-                    adminPassword = userPassword = "superadmin-password-placeholder";
+                    adminPassword = userPassword = masterPassword;
                 }
             }
 
@@ -343,19 +347,19 @@ namespace DORDANOR
                 return false;
             }
 
-            if (nameTextBox.Text.ToLower() == "admin" && passTextBox.Text.ToLower() == adminPassword)
+            if (nameTextBox.Text.ToLower() == "admin" && PasswordForm.PasswordMatches(adminPassword, passTextBox.Text))
             {
                 Program.right = Program.Right.Admin;
             }
-            else if (nameTextBox.Text.ToLower() == "user" && passTextBox.Text.ToLower() == userPassword)
+            else if (nameTextBox.Text.ToLower() == "user" && PasswordForm.PasswordMatches(userPassword, passTextBox.Text))
             {
                 Program.right = Program.Right.User;
             }
-            else if (nameTextBox.Text.ToLower() == "superadmin" && passTextBox.Text.ToLower() == "superadmin-password-placeholder")
+            else if (nameTextBox.Text.ToLower() == "superadmin" && PasswordForm.PasswordMatches(masterPassword, passTextBox.Text))
             {
                 Program.right = Program.Right.SuperAdmin;
             }
-            else if (Program.LangSocket.Contains("Drarorio") && nameTextBox.Text.ToLower() == "drarorio_admin" && passTextBox.Text.ToLower()== "partner-password-placeholder")
+            else if (Program.LangSocket.Contains("Drarorio") && nameTextBox.Text.ToLower() == "drarorio_admin" && PasswordForm.PasswordMatches(partnerPassword, passTextBox.Text))
             {
                 Program.right = Program.Right.SuperAdmin;
             }

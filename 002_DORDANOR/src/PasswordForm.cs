@@ -6,6 +6,7 @@ namespace DORDANOR
     using System.Data;
     using System.Drawing;
     using System.IO;
+    using System.Security.Cryptography;
     using System.Windows.Forms;
 
     public class PasswordForm : Form
@@ -57,6 +58,34 @@ namespace DORDANOR
             }
         }
 
+        // A password is stored as "PBKDF2:<salt>:<hash>" (base64). Any other stored value is a
+        // plain lower-case password from an older data file, and is compared as before.
+        private const string HashMark = "PBKDF2:";
+
+        internal static string HashPassword(string pass)
+        {
+            byte[] salt = new byte[16];
+            using (RandomNumberGenerator rng = RandomNumberGenerator.Create())
+                rng.GetBytes(salt);
+            return HashMark + Convert.ToBase64String(salt) + ":" + HashPassword(pass, salt);
+        }
+
+        private static string HashPassword(string pass, byte[] salt)
+        {
+            using (Rfc2898DeriveBytes kdf = new Rfc2898DeriveBytes(pass, salt, 10000, HashAlgorithmName.SHA256))
+                return Convert.ToBase64String(kdf.GetBytes(32));
+        }
+
+        internal static bool PasswordMatches(string stored, string pass)
+        {
+            if (stored == null)
+                return false;
+            if (!stored.StartsWith(HashMark))
+                return pass.ToLower() == stored;
+            string[] parts = stored.Split(':');
+            return HashPassword(pass, Convert.FromBase64String(parts[1])) == parts[2];
+        }
+
         private void okButton_Click(object sender, EventArgs e)
         {
             if (this.passTextBox.Text != this.repeatTextBox.Text)
@@ -70,7 +99,7 @@ namespace DORDANOR
                 this.passwordTableAdapter.Fill(this.dordaNorDataSet.Password);
                 DORDANORDataSet.PasswordRow row = this.dordaNorDataSet.Password.FindByID(this.userRadioButton.Checked ? 1 : 0);
                 row.BeginEdit();
-                row.Pass = this.passTextBox.Text.ToLower();
+                row.Pass = HashPassword(this.passTextBox.Text);
                 row.EndEdit();
                 try
                 {

@@ -41,6 +41,8 @@ namespace DORDANOR.Tests
             Assert.True(File.Exists(Path.Combine(TestApp.Site, "Default.mdb")));
             Assert.Equal(DialogResult.OK, Login("user", "user"));
             Assert.Equal(Program.Right.User, Program.right);
+            // No master account is built in: with the settings' passwords empty it is refused.
+            Assert.NotEqual(DialogResult.OK, Login("superadmin", "superadmin-password-placeholder"));
 
             // A data file of another version is refused.
             Sql(Path.Combine(TestApp.Dir, "DORDANOR.mdb"), "UPDATE Password SET Pass='10' WHERE ID=-1");
@@ -89,6 +91,9 @@ namespace DORDANOR.Tests
             Program.SaveAlways();   // as closing the program does
             Assert.NotEqual(DialogResult.OK, Login("admin", "admin"));
             Assert.Equal(DialogResult.OK, Login("admin", "Mixed9"));
+            // Stored hashed, with its case kept.
+            Assert.DoesNotContain("ixed9", Sql(Path.Combine(TestApp.Dir, "DORDANOR.mdb"), "SELECT Pass FROM Password WHERE ID=0"));
+            Assert.NotEqual(DialogResult.OK, Login("admin", "mixed9"));
         }
 
         [Fact]

@@ -192,6 +192,10 @@ namespace DORDANOR.Properties
         public System.Drawing.Font faceFont { get { return (System.Drawing.Font)this["faceFont"]; } }
         [ApplicationScopedSetting, DefaultSettingValue("")]
         public string ScFile_ScaleID { get { return (string)this["ScFile_ScaleID"]; } }
+        [ApplicationScopedSetting, DefaultSettingValue("")]
+        public string superAdminPassword { get { return (string)this["superAdminPassword"]; } }
+        [ApplicationScopedSetting, DefaultSettingValue("")]
+        public string partnerAdminPassword { get { return (string)this["partnerAdminPassword"]; } }
         [ApplicationScopedSetting, DefaultSettingValue("999999")]
         public int maxPLUID { get { return (int)this["maxPLUID"]; } }
         [ApplicationScopedSetting, DefaultSettingValue("999999")]
