@@ -1607,7 +1607,7 @@ namespace DORDANOR
                         else if (fix0nU1nT2 == 1)
                             pUnitPrice = Calculate_UnitPrice(pPrice, pAmount);
 
-                        if (pType == (int)Type_All.BuyBack || pType == (int)Type_All.Deleted)
+                        if (pType == (int)Type_All.BuyBack || pType == (int)Type_All.Deleted || pType == (int)Type_All.Outbound)
                         {
                             pAmount = -pAmount;
                             pPrice = -pPrice;
@@ -1944,9 +1944,9 @@ namespace DORDANOR
                             DORDANORDataSet.UnitRow rStockUnitL = dordaNorDataSet.Unit.FindByUnitID(rStock.Unit);
                             if (rStockUnitL.Punit == rStockUnitU.Punit)
                             {
-                                rStock.Amount = Math.Round(rStock.AmountSP * rStockUnitL.Pack / rStockUnitU.Pack, Properties.Settings.Default.Format_Weight);
-                                rStock.In_Amount = Math.Round(rStock.In_AmountSP * rStockUnitL.Pack / rStockUnitU.Pack, Properties.Settings.Default.Format_Weight);
-                                rStock.Spoilage = Math.Round(rStock.SpoilageSP * rStockUnitL.Pack / rStockUnitU.Pack, Properties.Settings.Default.Format_Weight);
+                                rStock.Amount = Math.Round(rStock.Amount * rStockUnitL.Pack / rStockUnitU.Pack, Properties.Settings.Default.Format_Weight);
+                                rStock.In_Amount = Math.Round(rStock.In_Amount * rStockUnitL.Pack / rStockUnitU.Pack, Properties.Settings.Default.Format_Weight);
+                                rStock.Spoilage = Math.Round(rStock.Spoilage * rStockUnitL.Pack / rStockUnitU.Pack, Properties.Settings.Default.Format_Weight);
                                 rStock.Unit = rStockItem.Unit;
                                 spend1 = false;
                             }
@@ -3171,6 +3171,10 @@ namespace DORDANOR
             finally
             {
                 Program.reportLock.ReleaseWriterLock();
+            }
+            if (rtn != null)
+            {
+                DataSet_Stock_Reject();
             }
             return rtn;
         }

@@ -296,6 +296,16 @@ namespace DORDANOR.Tests
             });
             Assert.Equal("1|1.5|1.5|50;2|2|0|0", Sql("Report.mdb", stock));
             Assert.Equal("1|10|3|5|15", Sql("Report.mdb", "SELECT GID || '|' || Type || '|' || Unit || '|' || Amount || '|' || Price FROM StockItem WHERE Type=10"));
+            // An Outbound of 2 takes goods out.
+            Dialogs(() => Click("editStock_ToolStripButton"), d =>
+            {
+                Find<ComboBox>(d, "PLU_ComboBox").SelectedValue = 1;
+                Find<ComboBox>(d, "Type_ComboBox").SelectedValue = 11;
+                Find<TextBox>(d, "Amount_TextBox").Text = "2";
+                Find<TextBox>(d, "UnitPrice_TextBox").Text = "3.00";
+                Find<Button>(d, "okButton").PerformClick();
+            });
+            Assert.Equal("1|-0.5|-0.5|44;2|2|0|0", Sql("Report.mdb", stock));
             Assert.Equal(2, C<BindingSource>("stockBindingSource").Count);
             Assert.Contains(C<BindingSource>("stockItemBindingSource").Cast<System.Data.DataRowView>(), r => r["Type"].Equals(10));
         }
@@ -343,6 +353,14 @@ namespace DORDANOR.Tests
             Assert.Equal(new[] { 7.5m, -2.5m, 25m, -700m, 1m }, new[] { stock(1, "Amount"), stock(1, "In_Amount"), stock(1, "In_Money"), stock(2, "AmountSP"), stock(2, "Sped") });
             RDS.FK_StockSingle(1, 12, 1, 4, 3000, 0);
             Assert.Equal(3m, stock(1, "Amount"));
+            // A PLU not in the data file: its count in kg is converted when an entry comes in g.
+            RDS.FK_StockSingle(1, 12, 99, 3, 2, 0);
+            RDS.FK_StockSingle(1, 13, 99, 4, 500, 0);
+            Assert.Equal(2000m, stock(99, "Amount"));
+            // An entry in a unit the data file lacks is refused and leaves nothing for the next save.
+            Assert.NotNull(RDS.FK_StockSingle(1, 13, 1, 10, 1, 0));
+            RDS.FK_StockSingle(1, 13, 1, 3, 1, 0);
+            Assert.Equal("0", Sql("Report.mdb", "SELECT COUNT(*) FROM StockItem WHERE Unit=10"));
         }
 
         [Fact]
