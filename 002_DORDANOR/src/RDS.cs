@@ -727,6 +727,8 @@ namespace DORDANOR
                 custom4TableAdapter.Fill(oldData.Custom4);
             if (bvip)
                 vipTableAdapter.Fill(oldData.VIP);
+            if (bqch)
+                qchTableAdapter.Fill(oldData.QCH);
 
             #endregion
 

@@ -45,8 +45,9 @@ namespace DORDANOR.Tests
                     + "INSERT INTO Class(ClassID, Name, DeptID, LabelID1) VALUES (5, 'Fruit', 2, 7);"
                     + "INSERT INTO Label(LabelID, Name, Sort, Width, Height, Text3, Version) VALUES (7, 'Small', 0, 320, 240, 'T3', 1);"
                     + "INSERT INTO LabelItem(LabelID, SubID, Flag1, Left, Top) VALUES (7, 1, 3, 10, 20), (7, 2, 0, 30, 40);"
-                    + "INSERT INTO Spec(SpecID, Value, Valid) VALUES (501, 18, 1), (502, 5, 0);");
-                string file = Write(RDS.Hold_Clear, RDS.Hold_Spec, RDS.Hold_PLU, RDS.Hold_Class, RDS.Hold_Label);
+                    + "INSERT INTO Spec(SpecID, Value, Valid) VALUES (501, 18, 1), (502, 5, 0);"
+                    + "INSERT INTO QCH(CarNo, Owner, PLU, Tare, UnitID) VALUES ('AB123', 'Owner', 101, 0.5, 3);");
+                string file = Write(RDS.Hold_Clear, RDS.Hold_Spec, RDS.Hold_PLU, RDS.Hold_Class, RDS.Hold_Label, RDS.Hold_QCH);
                 string text = File.ReadAllText(file);
                 Assert.Contains("CLR\tPLU\t", text);
                 Assert.Contains("DWL\tPLU\t", text);
@@ -62,6 +63,10 @@ namespace DORDANOR.Tests
                 Assert.Equal("320|240|T3|1", Sql("SELECT Width, Height, Text3, Version FROM Label WHERE LabelID = 7"));
                 Assert.Equal("1|3|10|20\n2|0|30|40", Sql("SELECT SubID, Flag1, Left, Top FROM LabelItem WHERE LabelID = 7 ORDER BY SubID"));
                 Assert.Equal("501|18", Sql("SELECT SpecID, Value FROM Spec WHERE SpecID > 500"));
+                // Read again, the file's rows replace the stored ones with the same keys.
+                Sql("UPDATE QCH SET Owner = 'Other'");
+                Read(file);
+                Assert.Equal("AB123|Owner|0.5", Sql("SELECT CarNo, Owner, Tare FROM QCH"));
             }
         }
 
