@@ -218,7 +218,12 @@ namespace DORDANOR
                 // Refresh is hidden only after a conversion succeeds. On failure it stays visible.
                 Refresh_Button.Visible = false;
             }
-            catch { }
+            catch (Exception ex)
+            {
+                // A failed conversion leaves no picture to take, and says why.
+                toPic = To_PictureBox.Image = null;
+                MessageBox.Show(this, Program.GetLang("pw_Error_OperationFailed") + Environment.NewLine + Environment.NewLine + ex.Message, Program.GetLang("pw_TM_xAManagementProgram") + Properties.Resources.Version, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+            }
             finally
             {
                 Cursor.Current = Cursors.Default;

@@ -168,6 +168,21 @@ namespace DORDANOR.Tests
                 Image shown = F<PictureBox>(w, "pt_Picture_PictureBox").Image;
                 Assert.Equal(new Size(200, 100), shown.Size);
                 Assert.True(w.ctSC.PT_Bitmap_Used);
+
+                // A conversion that fails (converter gone) after one that worked says so and leaves no picture to take.
+                using (WizardPicForm p = new WizardPicForm(pic, 480, 320))
+                {
+                    Assert.NotNull(p.SG_Image);
+                    File.Delete(Path.Combine(TestApp.Dir, "binary", "BitmapConvert.exe"));
+                    string message = null;
+                    TestApp.WithDialogs(() => typeof(WizardPicForm).GetMethod("UpdateBMP", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(p, null), d =>
+                    {
+                        message = F<string>(d, "msgbox_text");   // Mono's MessageBoxForm
+                        d.Close();
+                    });
+                    Assert.Null(p.SG_Image);
+                    Assert.StartsWith(Program.GetLang("pw_Error_OperationFailed"), message);
+                }
             }
             // Exit saves the working copies into the data file; the next login copies them back.
             Program.SaveAlways();
