@@ -286,25 +286,20 @@ namespace DORDANOR.Tests
             const string stock = "SELECT group_concat(GID || '|' || Amount || '|' || In_Amount || '|' || In_Money, ';') FROM (SELECT * FROM Stock WHERE PLU=1 ORDER BY GID)";
             Assert.Equal("1|-3.5|-3.5|35;2|2|0|0", Sql("Report.mdb", stock));
             C<BindingSource>("sGroupBindingSource").Position = 1;
-            Dialogs(() => Click("editStock_ToolStripButton"), d =>
+            // One entry for PLU 1 at 3.00 through the stock item dialog.
+            Action<int, string> book = (type, amount) => Dialogs(() => Click("editStock_ToolStripButton"), d =>
             {
                 Find<ComboBox>(d, "PLU_ComboBox").SelectedValue = 1;
-                Find<ComboBox>(d, "Type_ComboBox").SelectedValue = 10;
-                Find<TextBox>(d, "Amount_TextBox").Text = "5";
+                Find<ComboBox>(d, "Type_ComboBox").SelectedValue = type;
+                Find<TextBox>(d, "Amount_TextBox").Text = amount;
                 Find<TextBox>(d, "UnitPrice_TextBox").Text = "3.00";
                 Find<Button>(d, "okButton").PerformClick();
             });
+            book(10, "5");
             Assert.Equal("1|1.5|1.5|50;2|2|0|0", Sql("Report.mdb", stock));
             Assert.Equal("1|10|3|5|15", Sql("Report.mdb", "SELECT GID || '|' || Type || '|' || Unit || '|' || Amount || '|' || Price FROM StockItem WHERE Type=10"));
             // An Outbound of 2 takes goods out.
-            Dialogs(() => Click("editStock_ToolStripButton"), d =>
-            {
-                Find<ComboBox>(d, "PLU_ComboBox").SelectedValue = 1;
-                Find<ComboBox>(d, "Type_ComboBox").SelectedValue = 11;
-                Find<TextBox>(d, "Amount_TextBox").Text = "2";
-                Find<TextBox>(d, "UnitPrice_TextBox").Text = "3.00";
-                Find<Button>(d, "okButton").PerformClick();
-            });
+            book(11, "2");
             Assert.Equal("1|-0.5|-0.5|44;2|2|0|0", Sql("Report.mdb", stock));
             Assert.Equal(2, C<BindingSource>("stockBindingSource").Count);
             Assert.Contains(C<BindingSource>("stockItemBindingSource").Cast<System.Data.DataRowView>(), r => r["Type"].Equals(10));
