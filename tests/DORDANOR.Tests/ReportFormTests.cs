@@ -78,7 +78,7 @@ namespace DORDANOR.Tests
         }
 
         // The windows action opens, each answered (closed by default); a message box is listed by its message (Mono's MessageBoxForm).
-        static List<string> Dialogs(Action a, Action<Form> answer = null)
+        internal static List<string> Dialogs(Action a, Action<Form> answer = null)
         {
             var seen = new List<string>();
             TestApp.WithDialogs(a, d =>

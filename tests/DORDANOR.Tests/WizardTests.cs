@@ -174,14 +174,9 @@ namespace DORDANOR.Tests
                 {
                     Assert.NotNull(p.SG_Image);
                     File.Delete(Path.Combine(TestApp.Dir, "binary", "BitmapConvert.exe"));
-                    string message = null;
-                    TestApp.WithDialogs(() => typeof(WizardPicForm).GetMethod("UpdateBMP", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(p, null), d =>
-                    {
-                        message = F<string>(d, "msgbox_text");   // Mono's MessageBoxForm
-                        d.Close();
-                    });
+                    var seen = ReportFormTests.Dialogs(() => typeof(WizardPicForm).GetMethod("UpdateBMP", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(p, null));
                     Assert.Null(p.SG_Image);
-                    Assert.StartsWith(Program.GetLang("pw_Error_OperationFailed"), message);
+                    Assert.StartsWith(Program.GetLang("pw_Error_OperationFailed"), Assert.Single(seen));
                 }
             }
             // Exit saves the working copies into the data file; the next login copies them back.
